@@ -56,7 +56,7 @@ public sealed class CachedReport : System.ComponentModel.Component, ICachedRepor
     public ReportDocument CreateReport()
     {
         // A new document on every call; the cache decides reuse, not this wrapper.
-        CachedReportDocument rpt = new CachedReportDocument();
+        SectionedReport rpt = new SectionedReport();
         rpt.Site = this.Site;
         return rpt;
     }

@@ -17,7 +17,7 @@ public sealed class FiveSectionReport : ReportClass
         {
             // Resource name comes from the string table by id, so renaming the embedded report
             // needs the table entry changed too.
-            return ResourceStrings.GetString(1316327721);
+            return ResourceStrings.Get(1316327721);
         }
         set
         {
@@ -42,7 +42,7 @@ public sealed class FiveSectionReport : ReportClass
         get
         {
             // Full name must match the embedded resource path or loading fails at runtime.
-            return ResourceStrings.GetString(1316327689);
+            return ResourceStrings.Get(1316327689);
         }
         set
         {

@@ -66,7 +66,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -75,7 +75,7 @@ public sealed class ItemEditorForm : Form
     {
         try
         {
-            OleDbConnection con = new OleDbConnection(ConnectionFactory.Baglanti());
+            OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString());
             con.Open();
             OleDbDataAdapter adp = new OleDbDataAdapter(ResourceStrings.Get(1316320405), con);
             DataTable dtMarka = new DataTable();
@@ -95,7 +95,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -105,7 +105,7 @@ public sealed class ItemEditorForm : Form
         try
         {
             string QryGetir = string.Empty;
-            OleDbConnection con = new OleDbConnection(ConnectionFactory.Baglanti());
+            OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString());
             // The filter box starts with the placeholder text from the designer. Both the
             // placeholder and empty text list every vehicle.
             if (txtFiltre.Text == ResourceStrings.Get(1316329806) || txtFiltre.Text == string.Empty) 
@@ -131,7 +131,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -145,7 +145,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -158,7 +158,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -174,7 +174,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -183,7 +183,7 @@ public sealed class ItemEditorForm : Form
     {
         try
         {
-            OleDbConnection con = new OleDbConnection(ConnectionFactory.Baglanti());
+            OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString());
             con.Open();
             string GetQry = ResourceStrings.Get(1316330449) + SecilenRowsIndex + ResourceStrings.Get(1316298161);
             OleDbCommand cmd = new OleDbCommand(GetQry, con);
@@ -214,7 +214,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -227,7 +227,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -275,7 +275,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -284,7 +284,7 @@ public sealed class ItemEditorForm : Form
     {
         try
         {
-            OleDbConnection con = new OleDbConnection(ConnectionFactory.Baglanti());
+            OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString());
             string GetQryYeniKayit = ResourceStrings.Get(1316330290);
             con.Open();
             OleDbCommand cmd = new OleDbCommand(GetQryYeniKayit, con);
@@ -329,7 +329,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -367,7 +367,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -380,7 +380,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -430,7 +430,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -439,7 +439,7 @@ public sealed class ItemEditorForm : Form
     {
         try
         {
-            OleDbConnection con = new OleDbConnection(ConnectionFactory.Baglanti());
+            OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString());
             // The update's WHERE clause is built from the selected key, while the field values go
             // in as parameters. OleDb binds parameters by position, not by name, so the Add calls
             // must follow the order of the placeholders in the query text.
@@ -478,7 +478,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -491,7 +491,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -505,7 +505,7 @@ public sealed class ItemEditorForm : Form
                 DialogResult dialogresult = MessageBox.Show("Seçili Araç Silinsin Mi?", "Silme Sorgusu", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                 if (dialogresult == DialogResult.Yes)
                 {
-                    OleDbConnection conn = new OleDbConnection(ConnectionFactory.Baglanti());
+                    OleDbConnection conn = new OleDbConnection(ConnectionFactory.GetConnectionString());
                     conn.Open();
                     // The delete uses the same splice of the selected key as the select and update
                     // queries.
@@ -551,7 +551,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -564,7 +564,7 @@ public sealed class ItemEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMesaj(hata.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
         }
     }
     

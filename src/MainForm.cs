@@ -37,7 +37,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -60,7 +60,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -92,7 +92,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         } 
     }
     #endregion
@@ -117,7 +117,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -136,7 +136,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
        
     }
@@ -161,7 +161,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -220,7 +220,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -293,7 +293,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -306,7 +306,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
     #endregion
@@ -328,7 +328,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -347,7 +347,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -366,7 +366,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -385,7 +385,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -404,7 +404,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -429,7 +429,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
     #endregion
@@ -444,7 +444,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
     /// <summary>
@@ -459,7 +459,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
     private void CMB_Soforler_MouseLeave(object sender, EventArgs e)
@@ -470,7 +470,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
     private void CMB_Soforler_SelectedIndexChanged(object sender, EventArgs e)
@@ -493,7 +493,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.HataMail(hata.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
         }
     }
     #endregion

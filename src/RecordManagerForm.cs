@@ -42,7 +42,7 @@ public sealed class RecordManagerForm : Form
 
             // Errors on load are only logged, so the form still opens, possibly with an empty
             // grid.
-            ErrorLogger.dg(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message, this.Text, DateTime.Now.ToString());
         }
 
     }
@@ -52,23 +52,23 @@ public sealed class RecordManagerForm : Form
         try
         {
 
-            OleDbConnection cn = new OleDbConnection(ConnectionFactory.lj());
+            OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
             // The grid is filtered by the add box's text. Because this runs on every TextChanged,
             // typing a new name also narrows the list.
-            string SQL = ResourceStrings.zj(1316313202) + EscapeSql(this.nameTextBox.Text) + ResourceStrings.zj(1316313150);
+            string SQL = ResourceStrings.Get(1316313202) + EscapeSql(this.nameTextBox.Text) + ResourceStrings.Get(1316313150);
             OleDbDataAdapter DB = new OleDbDataAdapter(SQL, cn);
             DataSet DS = new DataSet();
-            DB.Fill(DS, ResourceStrings.zj(1316313113));
+            DB.Fill(DS, ResourceStrings.Get(1316313113));
             this.recordsGridView.DataSource = DS.Tables[0];
             // The id column stays in the data source, hidden, because the cell click reads it from
             // Cells[0].
             this.recordsGridView.Columns[0].Visible = false;
-            this.recordsGridView.Columns[1].HeaderText = ResourceStrings.zj(1316313099);
+            this.recordsGridView.Columns[1].HeaderText = ResourceStrings.Get(1316313099);
         }
         catch (Exception ex)
         {
 
-            ErrorLogger.dg(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
     private void AddButton_Click(object sender, EventArgs e)
@@ -80,18 +80,18 @@ public sealed class RecordManagerForm : Form
             {
                 if (this.IsNameTaken(this.nameTextBox.Text) == 0)
                 {
-                    OleDbConnection cn = new OleDbConnection(ConnectionFactory.lj());
+                    OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
                     cn.Open();
-                    string SQL = ResourceStrings.zj(1316313593) + EscapeSql(this.nameTextBox.Text) + ResourceStrings.zj(1316313521);
+                    string SQL = ResourceStrings.Get(1316313593) + EscapeSql(this.nameTextBox.Text) + ResourceStrings.Get(1316313521);
                     OleDbCommand cmd = new OleDbCommand(SQL, cn);
                     cmd.ExecuteNonQuery();
                     cn.Close();
-                    MessageBox.Show(ResourceStrings.zj(1316313534), ResourceStrings.zj(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(ResourceStrings.Get(1316313534), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.nameTextBox.Text = string.Empty;
                     this.LoadRecords();
                     // The editor window is found by form name among open forms and cast with as.
                     // Its category list is reloaded so it shows the change.
-                    RecordEditorForm2 frm = Application.OpenForms[ResourceStrings.zj(1316303382)] as RecordEditorForm2;
+                    RecordEditorForm2 frm = Application.OpenForms[ResourceStrings.Get(1316303382)] as RecordEditorForm2;
 
                     frm.LoadCategoryList();
                     frm.Refresh();
@@ -102,35 +102,35 @@ public sealed class RecordManagerForm : Form
                 }
                 else
                 {
-                    MessageBox.Show(ResourceStrings.zj(1316313469), ResourceStrings.zj(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(ResourceStrings.Get(1316313469), ResourceStrings.Get(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
 
             }
             else
             {
-                MessageBox.Show(ResourceStrings.zj(1316313376), ResourceStrings.zj(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(ResourceStrings.Get(1316313376), ResourceStrings.Get(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.ActiveControl = this.selectedNameTextBox;
             }
         }
         catch (Exception ex)
         {
 
-            ErrorLogger.dg(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
     private void LoadSelectedRecord()
     {
         try
         {
-            OleDbConnection cn = new OleDbConnection(ConnectionFactory.lj());
+            OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
             cn.Open();
-            string SQL = ResourceStrings.zj(1316313827) + EscapeSql(this.selectedId) + ResourceStrings.zj(1316298161);
+            string SQL = ResourceStrings.Get(1316313827) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
             OleDbCommand cmd = new OleDbCommand(SQL, cn);
             OleDbDataReader read = cmd.ExecuteReader();
             // If several rows match, the text box keeps the last row's value.
             while (read.Read())
             {
-                this.selectedNameTextBox.Text = read[ResourceStrings.zj(1316292603)].ToString();
+                this.selectedNameTextBox.Text = read[ResourceStrings.Get(1316292603)].ToString();
 
             }
             cn.Close();
@@ -138,7 +138,7 @@ public sealed class RecordManagerForm : Form
         catch (Exception ex)
         {
 
-            ErrorLogger.dg(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
     private void UpdateButton_Click(object sender, EventArgs e)
@@ -150,12 +150,12 @@ public sealed class RecordManagerForm : Form
             // The button's caption doubles as a two-state mode flag. The first caption means
             // "start editing" and the one set below means "save". Both branches compare against
             // the same resource strings, so the captions must stay distinct.
-            if (this.updateButton.Text == ResourceStrings.zj(1316313789))
+            if (this.updateButton.Text == ResourceStrings.Get(1316313789))
             {
                 // Editing starts only when a record has been loaded into the selected-name box.
                 if (this.selectedNameTextBox.Text != string.Empty)
                 {
-                    this.updateButton.Text = ResourceStrings.zj(1316313712);
+                    this.updateButton.Text = ResourceStrings.Get(1316313712);
                     // The grid and the other buttons are locked while editing, so selectedId
                     // cannot change between entering edit mode and saving.
                     this.recordsGridView.Enabled = false;
@@ -165,7 +165,7 @@ public sealed class RecordManagerForm : Form
                 }
                 else
                 {
-                    MessageBox.Show(ResourceStrings.zj(1316313669), ResourceStrings.zj(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(ResourceStrings.Get(1316313669), ResourceStrings.Get(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
 
@@ -174,7 +174,7 @@ public sealed class RecordManagerForm : Form
 
             #region kaydet
 
-            else if (this.updateButton.Text == ResourceStrings.zj(1316313712))
+            else if (this.updateButton.Text == ResourceStrings.Get(1316313712))
             {
                 // The selected id is passed along with the new name. The result is 1 when the
                 // query returns any row and 0 otherwise.
@@ -183,8 +183,8 @@ public sealed class RecordManagerForm : Form
                     this.UpdateRecord();
                     this.LoadRecords();
 
-                    MessageBox.Show(ResourceStrings.zj(1316313642), ResourceStrings.zj(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    this.updateButton.Text = ResourceStrings.zj(1316313789);
+                    MessageBox.Show(ResourceStrings.Get(1316313642), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.updateButton.Text = ResourceStrings.Get(1316313789);
                     this.recordsGridView.Enabled = true;
                     this.addButton.Enabled = true;
                     this.deleteButton.Enabled = true;
@@ -192,7 +192,7 @@ public sealed class RecordManagerForm : Form
                 }
                 else
                 {
-                    MessageBox.Show(ResourceStrings.zj(1316314089) + this.selectedNameTextBox.Text + ResourceStrings.zj(1316314036), ResourceStrings.zj(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(ResourceStrings.Get(1316314089) + this.selectedNameTextBox.Text + ResourceStrings.Get(1316314036), ResourceStrings.Get(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.ActiveControl = this.nameTextBox;
                 }
             }
@@ -201,7 +201,7 @@ public sealed class RecordManagerForm : Form
         catch (Exception ex)
         {
 
-            ErrorLogger.dg(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -213,14 +213,14 @@ public sealed class RecordManagerForm : Form
     {
         try
         {
-            OleDbConnection cn = new OleDbConnection(ConnectionFactory.lj());
+            OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
             cn.Open();
-            string SQL = ResourceStrings.zj(1316313981) + EscapeSql(this.selectedNameTextBox.Text) + ResourceStrings.zj(1316313932) + EscapeSql(this.selectedId) + ResourceStrings.zj(1316298161);
+            string SQL = ResourceStrings.Get(1316313981) + EscapeSql(this.selectedNameTextBox.Text) + ResourceStrings.Get(1316313932) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
             OleDbCommand cmd = new OleDbCommand(SQL, cn);
             cmd.ExecuteNonQuery();
             cn.Close();
 
-            RecordEditorForm2 frm = Application.OpenForms[ResourceStrings.zj(1316303382)] as RecordEditorForm2;
+            RecordEditorForm2 frm = Application.OpenForms[ResourceStrings.Get(1316303382)] as RecordEditorForm2;
 
             frm.LoadCategoryList();
             frm.Refresh();
@@ -228,7 +228,7 @@ public sealed class RecordManagerForm : Form
         catch (Exception ex)
         {
 
-            ErrorLogger.dg(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -239,9 +239,9 @@ public sealed class RecordManagerForm : Form
     public int IsDetailTaken(string text)
     {
         int result = 0;
-        OleDbConnection cn = new OleDbConnection(ConnectionFactory.lj());
+        OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
         cn.Open();
-        string SQL = ResourceStrings.zj(1316313889) + EscapeSql(text) + ResourceStrings.zj(1316314344) + EscapeSql(this.selectedId) + ResourceStrings.zj(1316298161);
+        string SQL = ResourceStrings.Get(1316313889) + EscapeSql(text) + ResourceStrings.Get(1316314344) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
         OleDbCommand cmd = new OleDbCommand(SQL, cn);
         OleDbDataReader read = cmd.ExecuteReader();
         while (read.Read())
@@ -260,9 +260,9 @@ public sealed class RecordManagerForm : Form
     public int IsNameTaken(string text)
     {
         int result = 0;
-        OleDbConnection cn = new OleDbConnection(ConnectionFactory.lj());
+        OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
         cn.Open();
-        string SQL = ResourceStrings.zj(1316313889) + EscapeSql(text) + ResourceStrings.zj(1316313521);
+        string SQL = ResourceStrings.Get(1316313889) + EscapeSql(text) + ResourceStrings.Get(1316313521);
         OleDbCommand cmd = new OleDbCommand(SQL, cn);
         OleDbDataReader read = cmd.ExecuteReader();
         while (read.Read())
@@ -283,15 +283,15 @@ public sealed class RecordManagerForm : Form
             // instead.
             if (!string.IsNullOrEmpty(this.selectedId))
             {
-                OleDbConnection cn = new OleDbConnection(ConnectionFactory.lj());
+                OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
                 cn.Open();
-                string SQL = ResourceStrings.zj(1316314333) + EscapeSql(this.selectedId) + ResourceStrings.zj(1316298161);
+                string SQL = ResourceStrings.Get(1316314333) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
                 OleDbCommand cmd = new OleDbCommand(SQL, cn);
                 cmd.ExecuteNonQuery();
                 cn.Close();
-                MessageBox.Show(ResourceStrings.zj(1316314286), ResourceStrings.zj(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(ResourceStrings.Get(1316314286), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.LoadRecords();
-                RecordEditorForm2 frm = Application.OpenForms[ResourceStrings.zj(1316303382)] as RecordEditorForm2;
+                RecordEditorForm2 frm = Application.OpenForms[ResourceStrings.Get(1316303382)] as RecordEditorForm2;
 
                 frm.LoadCategoryList();
                 frm.Refresh();
@@ -302,13 +302,13 @@ public sealed class RecordManagerForm : Form
             }
             else
             {
-                MessageBox.Show(ResourceStrings.zj(1316314215), ResourceStrings.zj(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(ResourceStrings.Get(1316314215), ResourceStrings.Get(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
         catch (Exception ex)
         {
 
-            ErrorLogger.dg(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message, this.Text, DateTime.Now.ToString());
         }
 
 
@@ -327,7 +327,7 @@ public sealed class RecordManagerForm : Form
         catch (Exception ex)
         {
 
-            ErrorLogger.dg(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -340,7 +340,7 @@ public sealed class RecordManagerForm : Form
         catch (Exception ex)
         {
 
-            ErrorLogger.dg(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -382,11 +382,11 @@ public sealed class RecordManagerForm : Form
         this.groupBox.Controls.Add(this.nameTextBox);
         this.groupBox.Controls.Add(this.nameLabel);
         this.groupBox.Location = new Point(12, 12);
-        this.groupBox.Name = ResourceStrings.zj(1316304406);
+        this.groupBox.Name = ResourceStrings.Get(1316304406);
         this.groupBox.Size = new Size(286, 357);
         this.groupBox.TabIndex = 3;
         this.groupBox.TabStop = false;
-        this.groupBox.Text = ResourceStrings.zj(1316314146);
+        this.groupBox.Text = ResourceStrings.Get(1316314146);
         // 
         // recordsGridView
         // 
@@ -399,7 +399,7 @@ public sealed class RecordManagerForm : Form
         this.recordsGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
         cellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
         cellStyle.BackColor = SystemColors.Window;
-        cellStyle.Font = new Font(ResourceStrings.zj(1316296514), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+        cellStyle.Font = new Font(ResourceStrings.Get(1316296514), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
         cellStyle.ForeColor = SystemColors.ControlText;
         cellStyle.Padding = new Padding(3);
         cellStyle.SelectionBackColor = Color.YellowGreen;
@@ -409,7 +409,7 @@ public sealed class RecordManagerForm : Form
         this.recordsGridView.GridColor = Color.White;
         this.recordsGridView.Location = new Point(6, 49);
         this.recordsGridView.MultiSelect = false;
-        this.recordsGridView.Name = ResourceStrings.zj(1316314127);
+        this.recordsGridView.Name = ResourceStrings.Get(1316314127);
         this.recordsGridView.ReadOnly = true;
         this.recordsGridView.RowHeadersVisible = false;
         this.recordsGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
@@ -421,10 +421,10 @@ public sealed class RecordManagerForm : Form
         // 
         this.updateButton.BackColor = Color.SkyBlue;
         this.updateButton.Location = new Point(9, 296);
-        this.updateButton.Name = ResourceStrings.zj(1316314597);
+        this.updateButton.Name = ResourceStrings.Get(1316314597);
         this.updateButton.Size = new Size(271, 23);
         this.updateButton.TabIndex = 41;
-        this.updateButton.Text = ResourceStrings.zj(1316313789);
+        this.updateButton.Text = ResourceStrings.Get(1316313789);
         this.updateButton.UseVisualStyleBackColor = false;
         this.updateButton.Click += new EventHandler(this.UpdateButton_Click);
         // 
@@ -432,7 +432,7 @@ public sealed class RecordManagerForm : Form
         // 
         this.selectedNameTextBox.Enabled = false;
         this.selectedNameTextBox.Location = new Point(43, 268);
-        this.selectedNameTextBox.Name = ResourceStrings.zj(1316314560);
+        this.selectedNameTextBox.Name = ResourceStrings.Get(1316314560);
         this.selectedNameTextBox.Size = new Size(237, 20);
         this.selectedNameTextBox.TabIndex = 39;
         // 
@@ -440,19 +440,19 @@ public sealed class RecordManagerForm : Form
         // 
         this.selectedNameLabel.AutoSize = true;
         this.selectedNameLabel.Location = new Point(6, 271);
-        this.selectedNameLabel.Name = ResourceStrings.zj(1316296264);
+        this.selectedNameLabel.Name = ResourceStrings.Get(1316296264);
         this.selectedNameLabel.Size = new Size(31, 13);
         this.selectedNameLabel.TabIndex = 38;
-        this.selectedNameLabel.Text = ResourceStrings.zj(1316314549);
+        this.selectedNameLabel.Text = ResourceStrings.Get(1316314549);
         // 
         // deleteButton
         // 
         this.deleteButton.BackColor = Color.LightPink;
         this.deleteButton.Location = new Point(9, 325);
-        this.deleteButton.Name = ResourceStrings.zj(1316314528);
+        this.deleteButton.Name = ResourceStrings.Get(1316314528);
         this.deleteButton.Size = new Size(271, 23);
         this.deleteButton.TabIndex = 37;
-        this.deleteButton.Text = ResourceStrings.zj(1316314523);
+        this.deleteButton.Text = ResourceStrings.Get(1316314523);
         this.deleteButton.UseVisualStyleBackColor = false;
         this.deleteButton.Click += new EventHandler(this.DeleteButton_Click);
         // 
@@ -460,17 +460,17 @@ public sealed class RecordManagerForm : Form
         // 
         this.addButton.BackColor = Color.SkyBlue;
         this.addButton.Location = new Point(205, 20);
-        this.addButton.Name = ResourceStrings.zj(1316314472);
+        this.addButton.Name = ResourceStrings.Get(1316314472);
         this.addButton.Size = new Size(75, 23);
         this.addButton.TabIndex = 2;
-        this.addButton.Text = ResourceStrings.zj(1316306682);
+        this.addButton.Text = ResourceStrings.Get(1316306682);
         this.addButton.UseVisualStyleBackColor = false;
         this.addButton.Click += new EventHandler(this.AddButton_Click);
         // 
         // nameTextBox
         // 
         this.nameTextBox.Location = new Point(77, 22);
-        this.nameTextBox.Name = ResourceStrings.zj(1316314461);
+        this.nameTextBox.Name = ResourceStrings.Get(1316314461);
         this.nameTextBox.Size = new Size(122, 20);
         this.nameTextBox.TabIndex = 1;
         this.nameTextBox.TextChanged += new EventHandler(this.NameTextBox_TextChanged);
@@ -479,10 +479,10 @@ public sealed class RecordManagerForm : Form
         // 
         this.nameLabel.AutoSize = true;
         this.nameLabel.Location = new Point(6, 25);
-        this.nameLabel.Name = ResourceStrings.zj(1316296210);
+        this.nameLabel.Name = ResourceStrings.Get(1316296210);
         this.nameLabel.Size = new Size(61, 13);
         this.nameLabel.TabIndex = 0;
-        this.nameLabel.Text = ResourceStrings.zj(1316314423);
+        this.nameLabel.Text = ResourceStrings.Get(1316314423);
         // 
         // RecordManagerForm
         // 
@@ -492,14 +492,14 @@ public sealed class RecordManagerForm : Form
         this.ClientSize = new Size(309, 381);
         this.Controls.Add(this.groupBox);
         this.FormBorderStyle = FormBorderStyle.FixedSingle;
-        this.Icon = ((Icon)(resources.GetObject(ResourceStrings.zj(1316296708))));
+        this.Icon = ((Icon)(resources.GetObject(ResourceStrings.Get(1316296708))));
         this.MaximizeBox = false;
         this.MinimizeBox = false;
-        this.Name = ResourceStrings.zj(1316314404);
+        this.Name = ResourceStrings.Get(1316314404);
         this.ShowIcon = false;
         this.ShowInTaskbar = false;
         this.StartPosition = FormStartPosition.CenterScreen;
-        this.Text = ResourceStrings.zj(1316314391);
+        this.Text = ResourceStrings.Get(1316314391);
         this.TopMost = true;
         this.Load += new EventHandler(this.RecordManagerForm_Load);
         this.groupBox.ResumeLayout(false);

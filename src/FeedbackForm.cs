@@ -1,0 +1,5 @@
+using System.Windows.Forms;
+
+public sealed class FeedbackForm : Form
+{
+}

@@ -12,6 +12,7 @@ namespace System.Data.OleDb
 {
     public enum OleDbType
     {
+        Date,
         Decimal,
         Integer,
         Numeric,

@@ -12,6 +12,7 @@ public class MainForm3Tests : ProgramTest
         form.Show();
 
         AnswerMessageBoxes(() => Click(form, "label1"), DialogResult.Yes);
+        Pump(200);
 
         DataRowAssert(Query("SELECT [DatabaseHost], [IsActivation] FROM [ConfigurationSetting]"), "localhost", "False");
     }

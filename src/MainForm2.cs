@@ -43,17 +43,7 @@ public sealed class MainForm2 : Form
             connection.Open();
             OleDbCommand command = new OleDbCommand("SELECT [OrderDate], [Description], IIF([Finished] = 1, 'Finished', 'Open') AS [State] FROM [Orders] WHERE [VehicleId] = @VehicleId ORDER BY [OrderDate], [Id]", connection);
             command.Parameters.Add("@VehicleId", OleDbType.Integer).Value = MainForm.selectedValue;
-            DataTable table = new DataTable();
-            table.Columns.Add("Date");
-            table.Columns.Add("Description");
-            table.Columns.Add("State");
-            using (OleDbDataReader reader = command.ExecuteReader())
-            {
-                while (reader.Read())
-                {
-                    table.Rows.Add(Convert.ToDateTime(reader["OrderDate"]).ToShortDateString(), reader["Description"], reader["State"]);
-                }
-            }
+            DataTable table = DataTables.Fill(command, "OrderDate", "Description", "State");
             gridOrders.DataSource = table;
         }
     }

@@ -52,11 +52,6 @@ public sealed class ReportForm : Form
                 value = end;
             }
 
-            DataTable table = new DataTable();
-            foreach (string column in Columns)
-            {
-                table.Columns.Add(column);
-            }
             OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
             connection.Open();
             OleDbCommand command = new OleDbCommand(sql + " ORDER BY [Id]", connection);
@@ -64,12 +59,7 @@ public sealed class ReportForm : Form
             {
                 command.Parameters.Add("@Value", type).Value = value;
             }
-            OleDbDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-            {
-                table.Rows.Add(Array.ConvertAll(Columns, column => reader[column]));
-            }
-            reader.Dispose();
+            DataTable table = DataTables.Fill(command, Columns);
             connection.Close();
 
             report.SetDataSource(table);

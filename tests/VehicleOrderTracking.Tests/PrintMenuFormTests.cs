@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,14 +26,22 @@ public class PrintMenuFormTests : ProgramTest
         return Application.OpenForms.OfType<T>().Single();
     }
 
+    // Field<T> looks on the runtime type only; EditForm2's and DetailsForm's controls are
+    // VehicleDatesForm's.
+    private static T Member<T>(Form form, string name)
+    {
+        Type type = form is VehicleDatesForm ? typeof(VehicleDatesForm) : form.GetType();
+        return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+    }
+
     private static string[] Column(Form form, string grid, string column)
     {
-        return Field<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
+        return Member<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
     }
 
     private static void Choose(Form form, string grid, int row)
     {
-        DataGridView view = Field<DataGridView>(form, grid);
+        DataGridView view = Member<DataGridView>(form, grid);
         view.CurrentCell = view.Rows[row].Cells[1];
     }
 
@@ -51,13 +60,13 @@ public class PrintMenuFormTests : ProgramTest
         Assert.Equal(new[] { "A", "B" }, Column(form, "grdVehicles", "Plate"));
 
         Choose(form, "grdVehicles", 1);
-        DateTimePicker picker = Field<DateTimePicker>(form, "dtpInspectionEnd");
+        DateTimePicker picker = Member<DateTimePicker[]>(form, "dtpDates")[0];
         Assert.Equal(new DateTime(2025, 1, 1), picker.Value);
         picker.Value = new DateTime(2026, 2, 3);
-        Click(form, "btnSave");
+        Member<Button>(form, "btnSave").PerformClick();
 
         Assert.Equal(new DateTime(2026, 2, 3), Stored("InspectionEnd", 2));
-        Assert.Equal(new DateTime(2026, 2, 3), Field<DataGridView>(form, "grdVehicles").Rows[1].Cells["InspectionEnd"].Value);
+        Assert.Equal(new DateTime(2026, 2, 3), Member<DataGridView>(form, "grdVehicles").Rows[1].Cells["InspectionEnd"].Value);
     }
 
     [Fact]
@@ -78,16 +87,17 @@ public class PrintMenuFormTests : ProgramTest
         Assert.Equal(new[] { "A", "B" }, Column(form, "grdVehicles", "Plate"));
 
         Choose(form, "grdVehicles", 1);
-        DateTimePicker insurance = Field<DateTimePicker>(form, "dtpInsuranceEnd");
-        DateTimePicker kasko = Field<DateTimePicker>(form, "dtpKaskoEnd");
+        DateTimePicker[] pickers = Member<DateTimePicker[]>(form, "dtpDates");
+        DateTimePicker insurance = pickers[0];
+        DateTimePicker kasko = pickers[1];
         Assert.Equal(new[] { new DateTime(2025, 1, 1), new DateTime(2024, 1, 1) }, new[] { insurance.Value, kasko.Value });
         insurance.Value = new DateTime(2026, 2, 3);
         kasko.Value = new DateTime(2026, 4, 5);
-        Click(form, "btnSave");
+        Member<Button>(form, "btnSave").PerformClick();
 
         Assert.Equal(new[] { new DateTime(2026, 2, 3), new DateTime(2026, 4, 5) }, new[] { Stored("InsuranceEnd", 2), Stored("KaskoEnd", 2) });
         Assert.Equal("B", Column(form, "grdVehicles", "Plate")[1]);
-        Assert.Equal(new DateTime(2026, 4, 5), Field<DataGridView>(form, "grdVehicles").Rows[1].Cells["KaskoEnd"].Value);
+        Assert.Equal(new DateTime(2026, 4, 5), Member<DataGridView>(form, "grdVehicles").Rows[1].Cells["KaskoEnd"].Value);
     }
 
     [Fact]

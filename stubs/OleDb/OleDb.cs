@@ -67,12 +67,10 @@ namespace System.Data.OleDb
         public object Value { get; set; }
 
         internal readonly string Name;
-        internal readonly OleDbType Type;
 
-        internal OleDbParameter(string name, OleDbType type)
+        internal OleDbParameter(string name)
         {
             Name = name;
-            Type = type;
         }
     }
 
@@ -82,7 +80,8 @@ namespace System.Data.OleDb
 
         public OleDbParameter Add(string name, OleDbType type)
         {
-            OleDbParameter parameter = new OleDbParameter(name, type);
+            // SQLite takes each value as it comes, so the OleDb type is not needed.
+            OleDbParameter parameter = new OleDbParameter(name);
             Items.Add(parameter);
             return parameter;
         }

@@ -43,7 +43,8 @@ public sealed class MainForm2 : Form
             connection.Open();
             OleDbCommand command = new OleDbCommand("SELECT [OrderDate], [Description], IIF([Finished] = 1, 'Finished', 'Open') AS [State] FROM [Orders] WHERE [VehicleId] = @VehicleId ORDER BY [OrderDate], [Id]", connection);
             command.Parameters.Add("@VehicleId", OleDbType.Integer).Value = MainForm.selectedValue;
-            DataTable table = DataTables.Fill(command, "OrderDate", "Description", "State");
+            DataTable table = new DataTable();
+            new OleDbDataAdapter(command).Fill(table);
             gridOrders.DataSource = table;
         }
     }

@@ -11,8 +11,6 @@ using CrystalDecisions.Windows.Forms;
 /// </summary>
 public sealed class ReportForm : Form
 {
-    private static readonly string[] Columns = { "Id", "Plate", "Brand", "Model", "UserName", "InsuranceEnd" };
-
     private CrystalReportViewer viewer;
 
     public int Mode;
@@ -59,7 +57,8 @@ public sealed class ReportForm : Form
             {
                 command.Parameters.Add("@Value", type).Value = value;
             }
-            DataTable table = DataTables.Fill(command, Columns);
+            DataTable table = new DataTable();
+            new OleDbDataAdapter(command).Fill(table);
             connection.Close();
 
             report.SetDataSource(table);

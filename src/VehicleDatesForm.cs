@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Linq;
@@ -57,7 +58,9 @@ public class VehicleDatesForm : Form
             {
                 command.Parameters.Add("@End", OleDbType.Date).Value = end;
             }
-            grdVehicles.DataSource = DataTables.Fill(command, new[] { "Id", "Plate" }.Concat(dateColumns).ToArray());
+            DataTable table = new DataTable();
+            new OleDbDataAdapter(command).Fill(table);
+            grdVehicles.DataSource = table;
         }
     }
 

@@ -95,14 +95,14 @@ namespace System.Data.OleDb
     public sealed class OleDbCommand : IDisposable
     {
         private readonly string text;
-        private readonly OleDbConnection connection;
+        internal readonly OleDbConnection Connection;
 
         public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
 
         public OleDbCommand(string commandText, OleDbConnection connection)
         {
             text = commandText;
-            this.connection = connection;
+            Connection = connection;
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace System.Data.OleDb
                     sql.Append(c);
                 }
             }
-            SqliteCommand command = new SqliteCommand(sql.ToString(), connection.Inner);
+            SqliteCommand command = new SqliteCommand(sql.ToString(), Connection.Inner);
             for (int i = 0; i < Parameters.Items.Count; i++)
             {
                 object value = Parameters.Items[i].Value;
@@ -192,12 +192,15 @@ namespace System.Data.OleDb
     public sealed class OleDbDataAdapter
     {
         private readonly OleDbCommand command;
-        private readonly OleDbConnection connection;
 
         public OleDbDataAdapter(string selectCommandText, OleDbConnection connection)
+            : this(new OleDbCommand(selectCommandText, connection))
         {
-            command = new OleDbCommand(selectCommandText, connection);
-            this.connection = connection;
+        }
+
+        public OleDbDataAdapter(OleDbCommand selectCommand)
+        {
+            command = selectCommand;
         }
 
         public int Fill(DataTable table)
@@ -212,6 +215,7 @@ namespace System.Data.OleDb
 
         private int Run(Func<SqliteDataAdapter, int> fill)
         {
+            OleDbConnection connection = command.Connection;
             bool closed = connection.Inner.State == ConnectionState.Closed;
             if (closed) connection.Open();
             try

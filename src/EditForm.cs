@@ -34,32 +34,35 @@ public sealed class EditForm : Form
 
     private void LodDataBaseSetting()
     {
-        // Any failure here propagates to the Load wrapper, which swallows it and leaves the boxes
-        // empty.
-        OleDbConnection Connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
-        Connection.Open();
-        OleDbCommand command = new OleDbCommand("Select [DatabaseHost],[AppServerType],[IsActivation],[DemoAccess],[Option_0],[Option_01],[Option_02],[Option_03] From ConfigurationSetting", Connection);
-        OleDbDataReader myReader;
-        myReader = command.ExecuteReader();
-        // Reads every row of the table; if there are several, the boxes end up with the last row's
-        // values, and with none they keep whatever they held.
-        while (myReader.Read())
+        // Any failure here propagates to the Load wrapper, which reports it and turns saving off.
+        using (OleDbConnection Connection = new OleDbConnection(ConnectionFactory.GetConnectionString()))
         {
-            txtOption_03.Text = myReader["Option_03"].ToString();
-            txtOption_02.Text = myReader["Option_02"].ToString();
-            txt_Option_1.Text = myReader["Option_01"].ToString();
-            txtBox_IsActive.Text = myReader["IsActivation"].ToString();
-            txt_Option_0.Text = myReader["Option_0"].ToString();
-            txt_AppServer.Text = myReader["AppServerType"].ToString();
-            txtDemo.Text = myReader["DemoAccess"].ToString();
-            txt_DataBaseHost.Text = myReader["DatabaseHost"].ToString();
+            Connection.Open();
+            OleDbCommand command = new OleDbCommand("Select [DatabaseHost],[AppServerType],[IsActivation],[DemoAccess],[Option_0],[Option_01],[Option_02],[Option_03] From ConfigurationSetting", Connection);
+            OleDbDataReader myReader;
+            using (myReader = command.ExecuteReader())
+            {
+                // Reads every row of the table; if there are several, the boxes end up with the last row's
+                // values, and with none they keep whatever they held.
+                while (myReader.Read())
+                {
+                    txtOption_03.Text = myReader["Option_03"].ToString();
+                    txtOption_02.Text = myReader["Option_02"].ToString();
+                    txt_Option_1.Text = myReader["Option_01"].ToString();
+                    txtBox_IsActive.Text = myReader["IsActivation"].ToString();
+                    txt_Option_0.Text = myReader["Option_0"].ToString();
+                    txt_AppServer.Text = myReader["AppServerType"].ToString();
+                    txtDemo.Text = myReader["DemoAccess"].ToString();
+                    txt_DataBaseHost.Text = myReader["DatabaseHost"].ToString();
+                }
+            }
+            Connection.Close();
         }
-        Connection.Close();
     }
 
     /// <summary>
-    /// Load handler: errors are ignored, and the connection opened in the overload is then not
-    /// closed.
+    /// Load handler: a failure is logged and shown, and Save is turned off so that the empty boxes
+    /// cannot overwrite the stored settings.
     /// </summary>
     private void LodDataBaseSetting(object sender, EventArgs e)
     {
@@ -67,8 +70,11 @@ public sealed class EditForm : Form
         {
             LodDataBaseSetting();
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            btnSave.Enabled = false;
+            ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
+            MessageBox.Show("The settings could not be read: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 
@@ -76,37 +82,41 @@ public sealed class EditForm : Form
     {
         try
         {
-            OleDbConnection Connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
-            // The update has no WHERE clause, so every row of the table receives the same values.
-            string query = "Update ConfigurationSetting Set [Option_03]=@Option_03,[Option_02]=@Option_02,[Option_01]=@Option_01,[IsActivation]=@IsActivation,[Option_0]=@Option_0,[AppServerType]=@AppServerType,[DemoAccess]=@DemoAccess,[DatabaseHost]=@DatabaseHost";
-            Connection.Open();
-            OleDbCommand command = new OleDbCommand(query, Connection);
-            // OleDb binds parameters by position, not by name, so these Add calls must stay in the
-            // same order as the placeholders in the query text.
-            command.Parameters.Add("@Option_03", OleDbType.VarChar);
-            command.Parameters["@Option_03"].Value = txtOption_03.Text;
-            command.Parameters.Add("@Option_02", OleDbType.VarChar);
-            command.Parameters["@Option_02"].Value = txtOption_02.Text;
-            command.Parameters.Add("@Option_01", OleDbType.VarChar);
-            command.Parameters["@Option_01"].Value = txt_Option_1.Text;
-            command.Parameters.Add("@IsActivation", OleDbType.VarChar);
-            command.Parameters["@IsActivation"].Value = txtBox_IsActive.Text;
-            command.Parameters.Add("@Option_0", OleDbType.VarChar);
-            command.Parameters["@Option_0"].Value = txt_Option_0.Text;
-            command.Parameters.Add("@AppServerType", OleDbType.VarChar);
-            command.Parameters["@AppServerType"].Value = txt_AppServer.Text;
-            command.Parameters.Add("@DemoAccess", OleDbType.VarChar);
-            command.Parameters["@DemoAccess"].Value = txtDemo.Text;
-            command.Parameters.Add("@DatabaseHost", OleDbType.VarChar);
-            command.Parameters["@DatabaseHost"].Value = txt_DataBaseHost.Text;
-            command.ExecuteNonQuery();
-            Connection.Close();
-            // Shown only when the update ran without an exception; any failure is swallowed and
-            // the user gets no message.
+            using (OleDbConnection Connection = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+            {
+                // The update has no WHERE clause, so every row of the table receives the same values.
+                string query = "Update ConfigurationSetting Set [Option_03]=@Option_03,[Option_02]=@Option_02,[Option_01]=@Option_01,[IsActivation]=@IsActivation,[Option_0]=@Option_0,[AppServerType]=@AppServerType,[DemoAccess]=@DemoAccess,[DatabaseHost]=@DatabaseHost";
+                Connection.Open();
+                OleDbCommand command = new OleDbCommand(query, Connection);
+                // OleDb binds parameters by position, not by name, so these Add calls must stay in the
+                // same order as the placeholders in the query text.
+                command.Parameters.Add("@Option_03", OleDbType.VarChar);
+                command.Parameters["@Option_03"].Value = txtOption_03.Text;
+                command.Parameters.Add("@Option_02", OleDbType.VarChar);
+                command.Parameters["@Option_02"].Value = txtOption_02.Text;
+                command.Parameters.Add("@Option_01", OleDbType.VarChar);
+                command.Parameters["@Option_01"].Value = txt_Option_1.Text;
+                command.Parameters.Add("@IsActivation", OleDbType.VarChar);
+                command.Parameters["@IsActivation"].Value = txtBox_IsActive.Text;
+                command.Parameters.Add("@Option_0", OleDbType.VarChar);
+                command.Parameters["@Option_0"].Value = txt_Option_0.Text;
+                command.Parameters.Add("@AppServerType", OleDbType.VarChar);
+                command.Parameters["@AppServerType"].Value = txt_AppServer.Text;
+                command.Parameters.Add("@DemoAccess", OleDbType.VarChar);
+                command.Parameters["@DemoAccess"].Value = txtDemo.Text;
+                command.Parameters.Add("@DatabaseHost", OleDbType.VarChar);
+                command.Parameters["@DatabaseHost"].Value = txt_DataBaseHost.Text;
+                command.ExecuteNonQuery();
+                Connection.Close();
+            }
+            // Shown only when the update ran without an exception; a failure is logged and shown
+            // below.
             MessageBox.Show("Settings saved.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
+            MessageBox.Show("The settings could not be saved: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 

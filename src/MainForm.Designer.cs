@@ -436,6 +436,7 @@ partial class MainForm
         this.IP_main.Name = "IP_main";
         this.IP_main.Size = new System.Drawing.Size(1325, 705);
         this.IP_main.TabIndex = 1;
+        this.IP_main.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.IP_main_ControlRemoved);
         // 
         // pictureBox_Foto
         // 

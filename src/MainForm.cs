@@ -66,29 +66,37 @@ public sealed partial class MainForm : Form
 
     /// <summary>
     /// Fills the driver combo box. If the query fails, the error is sent to ErrorLogger and the
-    /// combo keeps its old items. The connection is only closed on success.
+    /// combo keeps its old items. The connection is closed either way.
     /// </summary>
     private void SOFORCOMBO()
     {
         try
         {
             //db baglantisi
-            OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
-            connection.Open();
-            //sorgu
-            OleDbDataAdapter da = new OleDbDataAdapter(ResourceStrings.sorgu_btn_siparisCikti_Combobox, connection);
-            //tablo oluştur
-            DataTable dt = new DataTable();
-            //tabloda
-            da.Fill(dt);
-            //combo
-            CMB_Soforler.ValueMember = ResourceStrings.kayit_id;
-            CMB_Soforler.DisplayMember = ResourceStrings.soforAdi_Soyadi;
-            // ValueMember and DisplayMember are set before DataSource, so the first
-            // SelectedIndexChanged after binding already reads the id and the name columns.
-            CMB_Soforler.DataSource = dt;
-            //db kapatmak
-            connection.Close();
+            using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+            {
+                connection.Open();
+                //sorgu
+                OleDbDataAdapter da = new OleDbDataAdapter(ResourceStrings.sorgu_btn_siparisCikti_Combobox, connection);
+                //tablo oluştur
+                DataTable dt = new DataTable();
+                //tabloda
+                da.Fill(dt);
+                //combo
+                CMB_Soforler.ValueMember = ResourceStrings.kayit_id;
+                CMB_Soforler.DisplayMember = ResourceStrings.soforAdi_Soyadi;
+                // ValueMember and DisplayMember are set before DataSource, so the first
+                // SelectedIndexChanged after binding already reads the id and the name columns.
+                // Binding selects the first driver; a reload then chooses the driver chosen before.
+                string chosen = selectedValue;
+                CMB_Soforler.DataSource = dt;
+                if (!string.IsNullOrEmpty(chosen))
+                {
+                    CMB_Soforler.SelectedValue = Convert.ChangeType(chosen, dt.Columns[ResourceStrings.kayit_id].DataType);
+                }
+                //db kapatmak
+                connection.Close();
+            }
         }
         catch (Exception hata)
         {
@@ -104,7 +112,7 @@ public sealed partial class MainForm : Form
         try
         {
             // Clearing the panel first means only one screen is ever hosted in IP_main. The
-            // removed screen is not disposed by Controls.Clear.
+            // removed screen is disposed by IP_main_ControlRemoved.
             IP_main.Controls.Clear();//panelin icindekiler temizler
             RecordEditorForm2 mdi_araclar = new RecordEditorForm2();
             // A Form has to have TopLevel turned off before it can be added to another control's
@@ -290,6 +298,19 @@ public sealed partial class MainForm : Form
                 label_menu_yardimlar.ForeColor = Color.DodgerBlue;
                 #endregion
             }
+        }
+        catch (Exception hata)
+        {
+            ErrorLogger.Log(hata.Message, this.Text, DateTime.Now.ToString());
+        }
+    }
+
+    //Panelden cikarilan ekrani kapatir
+    private void IP_main_ControlRemoved(object sender, ControlEventArgs e)
+    {
+        try
+        {
+            e.Control.Dispose();
         }
         catch (Exception hata)
         {

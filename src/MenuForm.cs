@@ -76,20 +76,22 @@ public sealed class MenuForm : Form
     {
         try
         {
-            OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.GetConnectionString());
-            baglanti.Open();
+            using (OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+            {
+                baglanti.Open();
 
-            OleDbDataAdapter ad = new OleDbDataAdapter(ResourceStrings.Get(1316312060), baglanti);
-            DataTable tb = new DataTable();
-            ad.Fill(tb);
-            // ValueMember and DisplayMember are set before DataSource so binding does not first
-            // pick default columns.
-            cmbFIRMA.ValueMember = ResourceStrings.Get(1316297526);
-            cmbFIRMA.DisplayMember = ResourceStrings.Get(1316292164);
-            cmbFIRMA.DataSource = tb;
-            // The connection is only closed on success; an exception during the fill skips this
-            // line.
-            baglanti.Close();
+                OleDbDataAdapter ad = new OleDbDataAdapter(ResourceStrings.Get(1316312060), baglanti);
+                DataTable tb = new DataTable();
+                ad.Fill(tb);
+                // ValueMember and DisplayMember are set before DataSource so binding does not first
+                // pick default columns.
+                cmbFIRMA.ValueMember = ResourceStrings.Get(1316297526);
+                cmbFIRMA.DisplayMember = ResourceStrings.Get(1316292164);
+                cmbFIRMA.DataSource = tb;
+                // An exception during the fill skips this line; the using block closes the
+                // connection then.
+                baglanti.Close();
+            }
         }
         catch (Exception ex)
         {
@@ -193,10 +195,13 @@ public sealed class MenuForm : Form
     {
         try
         {
+            if (cmbFIRMA.SelectedValue == null)
+            {
+                MessageBox.Show("Choose a company.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             FormFirma firma = new FormFirma();
             firma.Mode = 1;
-            // With no company selected SelectedValue is null, the ToString call throws, and the
-            // error is only logged.
             firma.SelectedId = cmbFIRMA.SelectedValue.ToString();
             firma.Show();
         }

@@ -14,10 +14,12 @@ internal sealed class RemoteTextLoader
     {
         try
         {
-            System.Net.WebClient Client = new System.Net.WebClient();
-            // Any download failure, including network and address errors, goes to the catch below,
-            // so callers never see an exception.
-            return Client.DownloadString(ResourceStrings.Get(1316301003));
+            using (System.Net.WebClient Client = new System.Net.WebClient())
+            {
+                // Any download failure, including network and address errors, goes to the catch below,
+                // so callers never see an exception.
+                return Client.DownloadString(ResourceStrings.Get(1316301003));
+            }
         }
         catch (Exception)
         {

@@ -35,11 +35,15 @@ public class MainFormTests : ProgramTest
         MainForm form = OpenMainForm();
         Query("INSERT INTO [Vehicles] ([Id], [Plate], [UserName]) VALUES (11, '35 EF 11', 'Cy Ng')");
 
+        Field<ComboBox>(form, "CMB_Soforler").SelectedIndex = 1;
+
         MainForm.reloadPending = 1;
         Pump(1500);
 
         Assert.Equal(3, Field<ComboBox>(form, "CMB_Soforler").Items.Count);
         Assert.Equal(0, MainForm.reloadPending);
+        Assert.Equal("9", MainForm.selectedValue);
+        Assert.Equal("Bo Diaz", MainForm.selectedText);
     }
 
     [Fact]
@@ -56,13 +60,17 @@ public class MainFormTests : ProgramTest
             Tuple.Create("pictureBox_K", typeof(RecordEditorForm), "label_menu_kapanan"),
             Tuple.Create("pictureBox_H", typeof(EditForm), "label_menu_yardimlar"),
         };
+        Control previous = null;
         foreach (var button in buttons)
         {
             AnswerMessageBoxes(() => Click(form, button.Item1));
 
             Control panel = Field<Control>(form, "IP_main");
-            Assert.IsType(button.Item2, Assert.Single(panel.Controls.Cast<Control>()));
+            Control screen = Assert.Single(panel.Controls.Cast<Control>());
+            Assert.IsType(button.Item2, screen);
             Assert.Equal(Color.DodgerBlue, Field<Label>(form, button.Item3).ForeColor);
+            Assert.True(previous == null || previous.IsDisposed);
+            previous = screen;
         }
     }
 

@@ -19,6 +19,19 @@ public class ScreenTests : ProgramTest
     }
 
     [Fact]
+    public void SettingsThatCannotBeSavedOrReadGetAMessageAndBlanksAreNotSaved()
+    {
+        EditForm form = new EditForm();
+        form.Show();
+        Query("ALTER TABLE [ConfigurationSetting] RENAME TO [Unreachable]");
+        Assert.Single(AnswerMessageBoxes(() => Click(form, "btnSave")));
+
+        EditForm unread = new EditForm();
+        Assert.Single(AnswerMessageBoxes(() => unread.Show()));
+        Assert.False(Field<Button>(unread, "btnSave").Enabled);
+    }
+
+    [Fact]
     public void VehiclesScreenChoosesARowChecksKmAndResets()
     {
         MainForm main = new MainForm();

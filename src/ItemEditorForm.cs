@@ -140,8 +140,12 @@ public sealed class ItemEditorForm : Form
     {
         try
         {
-            txtFiltre.Text = string.Empty;
-            txtFiltre.ForeColor = System.Drawing.Color.Black;
+            // Only the placeholder is cleared, so a typed filter stays when the box is clicked again.
+            if (txtFiltre.Text == ResourceStrings.Get(1316329806))
+            {
+                txtFiltre.Text = string.Empty;
+                txtFiltre.ForeColor = System.Drawing.Color.Black;
+            }
         }
         catch (Exception hata)
         {
@@ -183,11 +187,13 @@ public sealed class ItemEditorForm : Form
     {
         try
         {
-            OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString());
+            using (OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+            {
             con.Open();
             string GetQry = ResourceStrings.Get(1316330449) + SecilenRowsIndex + ResourceStrings.Get(1316298161);
             OleDbCommand cmd = new OleDbCommand(GetQry, con);
-            OleDbDataReader dr = cmd.ExecuteReader();
+            using (OleDbDataReader dr = cmd.ExecuteReader())
+            {
             // The loop runs once per matching row, and the last row wins. If nothing matches, the
             // fields keep their previous values.
             while (dr.Read())
@@ -210,7 +216,9 @@ public sealed class ItemEditorForm : Form
                 // after the other fields are set.
                 chbCHeader.Checked = Convert.ToBoolean(dr[ResourceStrings.Get(1316322281)]);
             }
+            }
             con.Close();
+            }
         }
         catch (Exception hata)
         {
@@ -251,21 +259,24 @@ public sealed class ItemEditorForm : Form
                 // An empty plate blocks the save. No other field is checked here.
                 if (txtPlaka.Text != string.Empty)
                 {
+                    // A failed insert shows its error and leaves the fields open with the entries;
+                    // the list refresh, the button reset and the main-form reload follow a stored one.
+                    if (YeniAracKaydet())
+                    {
                     btnYeniKayit.Text = "Yeni Kayıt";
-                    // YeniAracKaydet catches its own exceptions, so a failed insert still falls
-                    // through. The list refresh, the button reset and the main-form reload all run
-                    // either way.
-                    YeniAracKaydet();
                     FilitreDoldur();
                     AracGirisActiveEnavle(false, false, true);
                     btnKayitDuzenle.Enabled = true;
                     btnSil.Enabled = true;
                     // The main window is found by its form name. If no open form has that name, or
-                    // it is not a RecordForm, frm is null. The call below then throws, the outer
-                    // catch logs it, and the main window's summary is not refreshed.
+                    // it is not a RecordForm, frm is null and there is nothing to refresh.
                     RecordForm frm = Application.OpenForms["FrmAnaSayfa"] as RecordForm;
+                    if (frm != null)
+                    {
                     frm.LoadCombos();
                     frm.Refresh();   
+                    }
+                    }
                 }
                 else
                 {
@@ -280,11 +291,12 @@ public sealed class ItemEditorForm : Form
     }
 
     //Yeni Araç Kaydını veritabanına ekle
-    void YeniAracKaydet()
+    bool YeniAracKaydet()
     {
         try
         {
-            OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString());
+            using (OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+            {
             string GetQryYeniKayit = ResourceStrings.Get(1316330290);
             con.Open();
             OleDbCommand cmd = new OleDbCommand(GetQryYeniKayit, con);
@@ -312,8 +324,8 @@ public sealed class ItemEditorForm : Form
             cmd.Parameters[ResourceStrings.Get(1316330962)].Value = dateTimePicker2.Value;
             cmd.Parameters.Add(ResourceStrings.Get(1316330948), OleDbType.Decimal);
             // An empty price is stored as 0. Non-empty text goes through Convert.ToSingle with the
-            // current culture, so a value the culture can't parse throws, and the error is logged
-            // by the catch below without any insert.
+            // current culture, so a value the culture can't parse throws, and the catch below logs
+            // and shows the error without any insert.
             float TextToVar = 0;
             if (txtAlisFiyati.Text != string.Empty)
             {
@@ -325,11 +337,15 @@ public sealed class ItemEditorForm : Form
             cmd.Parameters[ResourceStrings.Get(1316298569)].Value = Convert.ToInt32(chbCHeader.Checked);
             cmd.ExecuteNonQuery();
             con.Close();
+            }
             MessageBox.Show("Kayıt İşlemi Tamamlandı", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return true;
         }
         catch (Exception hata)
         {
             ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
+            MessageBox.Show("The vehicle could not be saved: " + hata.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
         }
     }
 
@@ -406,15 +422,21 @@ public sealed class ItemEditorForm : Form
                 {
                     if(txtPlaka.Text!=string.Empty)
                     {
+                        // A failed update shows its error and stays in edit mode with the entries.
+                        if (AracBilgileriKaydet())
+                        {
                         btnKayitDuzenle.Text = "Kaydet";
-                        AracBilgileriKaydet();
                         AracGirisActiveEnavle(false, false, true);
                         btnYeniKayit.Enabled = true;
                         btnSil.Enabled = true;
                         FilitreDoldur();
                         RecordForm frm = Application.OpenForms["FrmAnaSayfa"] as RecordForm;
+                        if (frm != null)
+                        {
                         frm.LoadCombos();
                         frm.Refresh();   
+                        }
+                        }
                     }
                     else
                     {
@@ -435,11 +457,12 @@ public sealed class ItemEditorForm : Form
     }
 
     //Düzenle Butonu için Araç bilgilerini Güncelleme
-    void AracBilgileriKaydet()
+    bool AracBilgileriKaydet()
     {
         try
         {
-            OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString());
+            using (OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+            {
             // The update's WHERE clause is built from the selected key, while the field values go
             // in as parameters. OleDb binds parameters by position, not by name, so the Add calls
             // must follow the order of the placeholders in the query text.
@@ -467,18 +490,21 @@ public sealed class ItemEditorForm : Form
             cmd.Parameters.Add(ResourceStrings.Get(1316330962), OleDbType.VarChar);
             cmd.Parameters[ResourceStrings.Get(1316330962)].Value = dateTimePicker2.Value ;
             cmd.Parameters.Add(ResourceStrings.Get(1316330948), OleDbType.Decimal);
-            // Unlike the insert, the raw price text is passed here. An empty box sends an empty
-            // string instead of 0.
-            cmd.Parameters[ResourceStrings.Get(1316330948)].Value = txtAlisFiyati.Text ;
+            // As in the insert, an empty box sends 0 and other text goes through Convert.ToSingle.
+            cmd.Parameters[ResourceStrings.Get(1316330948)].Value = txtAlisFiyati.Text == string.Empty ? 0 : Convert.ToSingle(txtAlisFiyati.Text);
             cmd.Parameters.Add(ResourceStrings.Get(1316298569), OleDbType.VarChar);
             cmd.Parameters[ResourceStrings.Get(1316298569)].Value = Convert.ToInt32(chbCHeader.Checked);
             cmd.ExecuteNonQuery();
             con.Close();
+            }
             MessageBox.Show("Kayıt İşlemi Tamamlandı", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return true;
         }
         catch (Exception hata)
         {
             ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
+            MessageBox.Show("The vehicle could not be updated: " + hata.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
         }
     }
 
@@ -505,7 +531,8 @@ public sealed class ItemEditorForm : Form
                 DialogResult dialogresult = MessageBox.Show("Seçili Araç Silinsin Mi?", "Silme Sorgusu", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                 if (dialogresult == DialogResult.Yes)
                 {
-                    OleDbConnection conn = new OleDbConnection(ConnectionFactory.GetConnectionString());
+                    using (OleDbConnection conn = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+                    {
                     conn.Open();
                     // The delete uses the same splice of the selected key as the select and update
                     // queries.
@@ -515,12 +542,16 @@ public sealed class ItemEditorForm : Form
                     conn.Close();
                     conn.Dispose();
                     cmd.Dispose();
+                    }
                     RecordForm frm = Application.OpenForms["FrmAnaSayfa"] as RecordForm;
+                    if (frm != null)
+                    {
                     frm.LoadCombos();
                     frm.Refresh();
-                    // This clears the fields but leaves SecilenRowsIndex holding the deleted key.
-                    // A later edit would then target a row that no longer exists.
+                    }
+                    // The deleted key goes with the fields, so edit and delete ask for a new choice.
                     AracGirisActiveEnavle(false, true, true);
+                    SecilenRowsIndex = string.Empty;
                     MessageBox.Show("Araç Bilgisi Silindi", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     FilitreDoldur();
                 }
@@ -534,9 +565,10 @@ public sealed class ItemEditorForm : Form
                 MessageBox.Show("Bir Araç seçmediğiniz için silme işlemi gerçekleşmedi.", "Silme Sorgusu", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
-        catch(Exception)
+        catch(Exception hata)
         {
-
+            ErrorLogger.Log(hata.Message, Text, DateTime.Now.ToString());
+            MessageBox.Show("The vehicle could not be deleted: " + hata.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 

@@ -118,11 +118,11 @@ public sealed class RecordForm : Form
     }
     private void LoadVehicleDefaults() {
     try {
-    OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
+    using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString())) {
     connection.Open();
     string query = ResourceStrings.Get(1316320471) + MainForm.selectedValue + ResourceStrings.Get(1316298161);
     OleDbCommand command = new OleDbCommand(query, connection);
-    OleDbDataReader reader = command.ExecuteReader();
+    using (OleDbDataReader reader = command.ExecuteReader()) {
     while (reader.Read()) {
     previousCounterTextBox.Text = reader[ResourceStrings.Get(1316305042)].ToString();
     categoryComboBox.SelectedValue = Convert.ToInt32(reader[ResourceStrings.Get(1316304999)].ToString());
@@ -135,7 +135,9 @@ public sealed class RecordForm : Form
     currentCounterTextBox.Text = previousCounterTextBox.Text;
     }
     }
+    }
     connection.Close();
+    }
     } catch (Exception ex) {
     ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
     }
@@ -182,26 +184,28 @@ public sealed class RecordForm : Form
     ClearForm();
     } else if (saveButton.Text == ResourceStrings.Get(1316297479)) {
     if (vehicleTextBox.Text != string.Empty) {
+    if (InsertRecord()) {
     saveButton.Text = ResourceStrings.Get(1316297512);
-    InsertRecord();
     LoadRecords();
     ClearForm();
+    }
     } else {
     MessageBox.Show(ResourceStrings.Get(1316297968), ResourceStrings.Get(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
     } else if (saveButton.Text == ResourceStrings.Get(1316297915)) {
+    if (UpdateRecord()) {
     saveButton.Text = ResourceStrings.Get(1316297512);
-    UpdateRecord();
     LoadRecords();
     ClearForm();
+    }
     }
     } catch (Exception ex) {
     ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
     }
     }
-    private void UpdateRecord() {
+    private bool UpdateRecord() {
 	try {
-	    OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
+	    using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString())) {
 		string query = ResourceStrings.Get(1316320361) + selectedRecordId + ResourceStrings.Get(1316298161);
 		connection.Open();
 		OleDbCommand command = new OleDbCommand(query, connection);
@@ -251,15 +255,19 @@ public sealed class RecordForm : Form
 		command.Parameters[ResourceStrings.Get(1316320789)].Value = notesTextBox.Text;
 		command.ExecuteNonQuery();
 		connection.Close();
+		}
 		MessageBox.Show(vehicleTextBox.Text + ResourceStrings.Get(1316298010) + endComboBox.Text + ResourceStrings.Get(1316320773), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		ClearForm();
+		return true;
 	} catch (Exception ex) {
 		ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
+		MessageBox.Show("The record could not be updated: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+		return false;
 	}
     }
-    private void InsertRecord() {
+    private bool InsertRecord() {
 	try {
-	OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
+	using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString())) {
 	string query = ResourceStrings.Get(1316321230) + AppConfig.ia + ResourceStrings.Get(1316321157);
 	connection.Open();
 	OleDbCommand command = new OleDbCommand(query, connection);
@@ -313,10 +321,14 @@ public sealed class RecordForm : Form
 	command.Parameters[ResourceStrings.Get(1316298569)].Value = 1;
 	command.ExecuteNonQuery();
 	connection.Close();
+	}
 	MessageBox.Show(vehicleTextBox.Text + ResourceStrings.Get(1316298010) + endComboBox.Text + ResourceStrings.Get(1316317270), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 	ClearForm();
+	return true;
 	} catch (Exception ex) {
 	ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
+	MessageBox.Show("The record could not be saved: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+	return false;
 	}
     }
     private void ClearForm() {
@@ -380,11 +392,11 @@ public sealed class RecordForm : Form
     }
     private void LoadSelectedRecord() {
 	try {
-	OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
+	using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString())) {
 	connection.Open();
 	string query = ResourceStrings.Get(1316317229) + selectedRecordId + ResourceStrings.Get(1316298161);
 	OleDbCommand command = new OleDbCommand(query, connection);
-	OleDbDataReader reader = command.ExecuteReader();
+	using (OleDbDataReader reader = command.ExecuteReader()) {
 	while (reader.Read()) {
 	vehicleTextBox.Text = reader[ResourceStrings.Get(1316295140)].ToString();
 	categoryComboBox.SelectedValue = reader[ResourceStrings.Get(1316317947)].ToString();
@@ -406,7 +418,9 @@ public sealed class RecordForm : Form
 	descriptionTextBox.Text = reader[ResourceStrings.Get(1316308204)].ToString();
 	notesTextBox.Text = reader[ResourceStrings.Get(1316308161)].ToString();
 	}
+	}
 	connection.Close();
+	}
 	} catch (Exception ex) {
 	ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
 	}
@@ -477,12 +491,13 @@ public sealed class RecordForm : Form
     if (MainForm.selectedValue != string.Empty) {
     DialogResult result = MessageBox.Show(ResourceStrings.Get(1316295254) + startComboBox.Text + ResourceStrings.Get(1316318351) + endComboBox.Text + ResourceStrings.Get(1316318327), ResourceStrings.Get(1316295291), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
     if (result == DialogResult.Yes) {
-    OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
+    using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString())) {
     connection.Open();
     string query = ResourceStrings.Get(1316318238) + selectedRecordId + ResourceStrings.Get(1316298161);
     OleDbCommand command = new OleDbCommand(query, connection);
     command.ExecuteNonQuery();
     connection.Close();
+    }
     ClearForm();
     MessageBox.Show(ResourceStrings.Get(1316295595), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     LoadRecords();
@@ -492,7 +507,9 @@ public sealed class RecordForm : Form
     } else {
     MessageBox.Show(ResourceStrings.Get(1316318382), ResourceStrings.Get(1316295291), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
-    } catch (Exception) {
+    } catch (Exception ex) {
+    ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
+    MessageBox.Show("The record could not be deleted: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
     }
     }
     private void AmountTextBox_TextChanged(object sender, EventArgs e) {

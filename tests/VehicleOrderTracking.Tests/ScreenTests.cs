@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Xunit;
@@ -83,5 +84,24 @@ public class ScreenTests : ProgramTest
         Field<TextBox>(form, "incrementTextBox").Text = "35";
 
         Assert.Equal("1235", Field<TextBox>(form, "currentCounterTextBox").Text);
+    }
+
+    [Fact]
+    public void FollowUpScreenSaysWhenADeleteFails()
+    {
+        ItemEditorForm form = new ItemEditorForm();
+        form.Show();
+        // The grid's own fill and the delete rest on hidden SQL, so the test lists the row and the delete fails.
+        DataGridView grid = Field<DataGridView>(form, "dgAracGoster");
+        grid.Columns.Add("Id", "Id");
+        grid.Columns.Add("Plate", "Plate");
+        grid.Rows.Add("1", "34 AA 1");
+        typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+            .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 0) });
+
+        List<string> shown = AnswerMessageBoxes(() => Click(form, "btnSil"), DialogResult.Yes);
+
+        Assert.Equal(2, shown.Count);
+        Assert.StartsWith("The vehicle could not be deleted: ", shown[1]);
     }
 }

@@ -189,35 +189,35 @@ public sealed class ItemEditorForm : Form
         {
             using (OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString()))
             {
-            con.Open();
-            string GetQry = ResourceStrings.Get(1316330449) + SecilenRowsIndex + ResourceStrings.Get(1316298161);
-            OleDbCommand cmd = new OleDbCommand(GetQry, con);
-            using (OleDbDataReader dr = cmd.ExecuteReader())
-            {
-            // The loop runs once per matching row, and the last row wins. If nothing matches, the
-            // fields keep their previous values.
-            while (dr.Read())
-            {
-                txtPlaka.Text = dr[ResourceStrings.Get(1316292164)].ToString();
-                txtModelAdi.Text = dr[ResourceStrings.Get(1316321875)].ToString();
-                dateTimePicker1.Value = Convert.ToDateTime(dr[ResourceStrings.Get(1316321886)].ToString());
-                comboBxMarka.SelectedValue = dr[ResourceStrings.Get(1316321868)].ToString();
-                // The status is stored as the combo's item index. So the order of the eight
-                // designer items is the stored encoding, and reordering them changes the meaning
-                // of saved records.
-                cmbAracDurumu.SelectedIndex = Convert.ToInt32(dr[ResourceStrings.Get(1316321852)].ToString());
-                txtBirim.Text = dr[ResourceStrings.Get(1316321839)].ToString();
-                txtAciklama.Text = dr[ResourceStrings.Get(1316304312)].ToString();
-                cmbAracGrubu.SelectedValue = dr[ResourceStrings.Get(1316304292)].ToString();
-                txtMotorNo.Text = dr[ResourceStrings.Get(1316321817)].ToString();
-                dateTimePicker2.Value = Convert.ToDateTime(dr[ResourceStrings.Get(1316321801)].ToString());
-                txtAlisFiyati.Text = dr[ResourceStrings.Get(1316322274)].ToString();
-                // Convert.ToBoolean on a DBNull throws, so a null in this column stops the fill
-                // after the other fields are set.
-                chbCHeader.Checked = Convert.ToBoolean(dr[ResourceStrings.Get(1316322281)]);
-            }
-            }
-            con.Close();
+                con.Open();
+                string GetQry = ResourceStrings.Get(1316330449) + SecilenRowsIndex + ResourceStrings.Get(1316298161);
+                OleDbCommand cmd = new OleDbCommand(GetQry, con);
+                using (OleDbDataReader dr = cmd.ExecuteReader())
+                {
+                    // The loop runs once per matching row, and the last row wins. If nothing matches, the
+                    // fields keep their previous values.
+                    while (dr.Read())
+                    {
+                        txtPlaka.Text = dr[ResourceStrings.Get(1316292164)].ToString();
+                        txtModelAdi.Text = dr[ResourceStrings.Get(1316321875)].ToString();
+                        dateTimePicker1.Value = Convert.ToDateTime(dr[ResourceStrings.Get(1316321886)].ToString());
+                        comboBxMarka.SelectedValue = dr[ResourceStrings.Get(1316321868)].ToString();
+                        // The status is stored as the combo's item index. So the order of the eight
+                        // designer items is the stored encoding, and reordering them changes the meaning
+                        // of saved records.
+                        cmbAracDurumu.SelectedIndex = Convert.ToInt32(dr[ResourceStrings.Get(1316321852)].ToString());
+                        txtBirim.Text = dr[ResourceStrings.Get(1316321839)].ToString();
+                        txtAciklama.Text = dr[ResourceStrings.Get(1316304312)].ToString();
+                        cmbAracGrubu.SelectedValue = dr[ResourceStrings.Get(1316304292)].ToString();
+                        txtMotorNo.Text = dr[ResourceStrings.Get(1316321817)].ToString();
+                        dateTimePicker2.Value = Convert.ToDateTime(dr[ResourceStrings.Get(1316321801)].ToString());
+                        txtAlisFiyati.Text = dr[ResourceStrings.Get(1316322274)].ToString();
+                        // Convert.ToBoolean on a DBNull throws, so a null in this column stops the fill
+                        // after the other fields are set.
+                        chbCHeader.Checked = Convert.ToBoolean(dr[ResourceStrings.Get(1316322281)]);
+                    }
+                }
+                con.Close();
             }
         }
         catch (Exception hata)
@@ -263,19 +263,19 @@ public sealed class ItemEditorForm : Form
                     // the list refresh, the button reset and the main-form reload follow a stored one.
                     if (YeniAracKaydet())
                     {
-                    btnYeniKayit.Text = "Yeni Kayıt";
-                    FilitreDoldur();
-                    AracGirisActiveEnavle(false, false, true);
-                    btnKayitDuzenle.Enabled = true;
-                    btnSil.Enabled = true;
-                    // The main window is found by its form name. If no open form has that name, or
-                    // it is not a RecordForm, frm is null and there is nothing to refresh.
-                    RecordForm frm = Application.OpenForms["FrmAnaSayfa"] as RecordForm;
-                    if (frm != null)
-                    {
-                    frm.LoadCombos();
-                    frm.Refresh();   
-                    }
+                        btnYeniKayit.Text = "Yeni Kayıt";
+                        FilitreDoldur();
+                        AracGirisActiveEnavle(false, false, true);
+                        btnKayitDuzenle.Enabled = true;
+                        btnSil.Enabled = true;
+                        // The main window is found by its form name. If no open form has that name, or
+                        // it is not a RecordForm, frm is null and there is nothing to refresh.
+                        RecordForm frm = Application.OpenForms["FrmAnaSayfa"] as RecordForm;
+                        if (frm != null)
+                        {
+                            frm.LoadCombos();
+                            frm.Refresh();   
+                        }
                     }
                 }
                 else
@@ -297,46 +297,46 @@ public sealed class ItemEditorForm : Form
         {
             using (OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString()))
             {
-            string GetQryYeniKayit = ResourceStrings.Get(1316330290);
-            con.Open();
-            OleDbCommand cmd = new OleDbCommand(GetQryYeniKayit, con);
-            // OleDb matches parameters by position. These thirteen Add calls have to keep the
-            // column order of the insert statement, whatever names they carry.
-            cmd.Parameters.Add(ResourceStrings.Get(1316330563), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316330563)].Value = txtPlaka.Text;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330546), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316330546)].Value = txtModelAdi.Text;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330558), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316330558)].Value = dateTimePicker1.Value;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330541), OleDbType.Integer);
-            cmd.Parameters[ResourceStrings.Get(1316330541)].Value = comboBxMarka.SelectedValue;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330498), OleDbType.Integer);
-            cmd.Parameters[ResourceStrings.Get(1316330498)].Value = cmbAracDurumu.SelectedIndex;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330994), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316330994)].Value = txtBirim.Text;
-            cmd.Parameters.Add(ResourceStrings.Get(1316304545), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316304545)].Value = txtAciklama.Text;
-            cmd.Parameters.Add(ResourceStrings.Get(1316304530), OleDbType.Integer);
-            cmd.Parameters[ResourceStrings.Get(1316304530)].Value = cmbAracGrubu.SelectedValue;
-            cmd.Parameters.Add(ResourceStrings.Get(1316331005), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316331005)].Value = txtMotorNo.Text;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330962), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316330962)].Value = dateTimePicker2.Value;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330948), OleDbType.Decimal);
-            // An empty price is stored as 0. Non-empty text goes through Convert.ToSingle with the
-            // current culture, so a value the culture can't parse throws, and the catch below logs
-            // and shows the error without any insert.
-            float TextToVar = 0;
-            if (txtAlisFiyati.Text != string.Empty)
-            {
-                TextToVar = Convert.ToSingle(txtAlisFiyati.Text);    
-            }
-            cmd.Parameters[ResourceStrings.Get(1316330948)].Value = TextToVar;
-            cmd.Parameters.Add(ResourceStrings.Get(1316298569), OleDbType.VarChar);
-            // The checkbox is sent as 1 or 0, even though the parameter is declared VarChar.
-            cmd.Parameters[ResourceStrings.Get(1316298569)].Value = Convert.ToInt32(chbCHeader.Checked);
-            cmd.ExecuteNonQuery();
-            con.Close();
+                string GetQryYeniKayit = ResourceStrings.Get(1316330290);
+                con.Open();
+                OleDbCommand cmd = new OleDbCommand(GetQryYeniKayit, con);
+                // OleDb matches parameters by position. These thirteen Add calls have to keep the
+                // column order of the insert statement, whatever names they carry.
+                cmd.Parameters.Add(ResourceStrings.Get(1316330563), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316330563)].Value = txtPlaka.Text;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330546), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316330546)].Value = txtModelAdi.Text;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330558), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316330558)].Value = dateTimePicker1.Value;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330541), OleDbType.Integer);
+                cmd.Parameters[ResourceStrings.Get(1316330541)].Value = comboBxMarka.SelectedValue;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330498), OleDbType.Integer);
+                cmd.Parameters[ResourceStrings.Get(1316330498)].Value = cmbAracDurumu.SelectedIndex;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330994), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316330994)].Value = txtBirim.Text;
+                cmd.Parameters.Add(ResourceStrings.Get(1316304545), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316304545)].Value = txtAciklama.Text;
+                cmd.Parameters.Add(ResourceStrings.Get(1316304530), OleDbType.Integer);
+                cmd.Parameters[ResourceStrings.Get(1316304530)].Value = cmbAracGrubu.SelectedValue;
+                cmd.Parameters.Add(ResourceStrings.Get(1316331005), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316331005)].Value = txtMotorNo.Text;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330962), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316330962)].Value = dateTimePicker2.Value;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330948), OleDbType.Decimal);
+                // An empty price is stored as 0. Non-empty text goes through Convert.ToSingle with the
+                // current culture, so a value the culture can't parse throws, and the catch below logs
+                // and shows the error without any insert.
+                float TextToVar = 0;
+                if (txtAlisFiyati.Text != string.Empty)
+                {
+                    TextToVar = Convert.ToSingle(txtAlisFiyati.Text);    
+                }
+                cmd.Parameters[ResourceStrings.Get(1316330948)].Value = TextToVar;
+                cmd.Parameters.Add(ResourceStrings.Get(1316298569), OleDbType.VarChar);
+                // The checkbox is sent as 1 or 0, even though the parameter is declared VarChar.
+                cmd.Parameters[ResourceStrings.Get(1316298569)].Value = Convert.ToInt32(chbCHeader.Checked);
+                cmd.ExecuteNonQuery();
+                con.Close();
             }
             MessageBox.Show("Kayıt İşlemi Tamamlandı", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
             return true;
@@ -425,17 +425,17 @@ public sealed class ItemEditorForm : Form
                         // A failed update shows its error and stays in edit mode with the entries.
                         if (AracBilgileriKaydet())
                         {
-                        btnKayitDuzenle.Text = "Kaydet";
-                        AracGirisActiveEnavle(false, false, true);
-                        btnYeniKayit.Enabled = true;
-                        btnSil.Enabled = true;
-                        FilitreDoldur();
-                        RecordForm frm = Application.OpenForms["FrmAnaSayfa"] as RecordForm;
-                        if (frm != null)
-                        {
-                        frm.LoadCombos();
-                        frm.Refresh();   
-                        }
+                            btnKayitDuzenle.Text = "Kaydet";
+                            AracGirisActiveEnavle(false, false, true);
+                            btnYeniKayit.Enabled = true;
+                            btnSil.Enabled = true;
+                            FilitreDoldur();
+                            RecordForm frm = Application.OpenForms["FrmAnaSayfa"] as RecordForm;
+                            if (frm != null)
+                            {
+                                frm.LoadCombos();
+                                frm.Refresh();   
+                            }
                         }
                     }
                     else
@@ -463,39 +463,39 @@ public sealed class ItemEditorForm : Form
         {
             using (OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString()))
             {
-            // The update's WHERE clause is built from the selected key, while the field values go
-            // in as parameters. OleDb binds parameters by position, not by name, so the Add calls
-            // must follow the order of the placeholders in the query text.
-            string GetQryUptade = ResourceStrings.Get(1316330871) + SecilenRowsIndex + ResourceStrings.Get(1316298161);
-            con.Open();
-            OleDbCommand cmd = new OleDbCommand(GetQryUptade, con);
-            cmd.Parameters.Add(ResourceStrings.Get(1316330563), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316330563)].Value = txtPlaka.Text;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330546), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316330546)].Value = txtModelAdi.Text;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330558), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316330558)].Value = dateTimePicker1.Value;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330541), OleDbType.Integer);
-            cmd.Parameters[ResourceStrings.Get(1316330541)].Value = comboBxMarka.SelectedValue;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330498), OleDbType.Integer);
-            cmd.Parameters[ResourceStrings.Get(1316330498)].Value = cmbAracDurumu.SelectedIndex;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330994), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316330994)].Value = txtBirim.Text;
-            cmd.Parameters.Add(ResourceStrings.Get(1316304545), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316304545)].Value = txtAciklama.Text;
-            cmd.Parameters.Add(ResourceStrings.Get(1316304530), OleDbType.Integer);
-            cmd.Parameters[ResourceStrings.Get(1316304530)].Value = cmbAracGrubu.SelectedValue;
-            cmd.Parameters.Add(ResourceStrings.Get(1316331005), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316331005)].Value = txtMotorNo.Text;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330962), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316330962)].Value = dateTimePicker2.Value ;
-            cmd.Parameters.Add(ResourceStrings.Get(1316330948), OleDbType.Decimal);
-            // As in the insert, an empty box sends 0 and other text goes through Convert.ToSingle.
-            cmd.Parameters[ResourceStrings.Get(1316330948)].Value = txtAlisFiyati.Text == string.Empty ? 0 : Convert.ToSingle(txtAlisFiyati.Text);
-            cmd.Parameters.Add(ResourceStrings.Get(1316298569), OleDbType.VarChar);
-            cmd.Parameters[ResourceStrings.Get(1316298569)].Value = Convert.ToInt32(chbCHeader.Checked);
-            cmd.ExecuteNonQuery();
-            con.Close();
+                // The update's WHERE clause is built from the selected key, while the field values go
+                // in as parameters. OleDb binds parameters by position, not by name, so the Add calls
+                // must follow the order of the placeholders in the query text.
+                string GetQryUptade = ResourceStrings.Get(1316330871) + SecilenRowsIndex + ResourceStrings.Get(1316298161);
+                con.Open();
+                OleDbCommand cmd = new OleDbCommand(GetQryUptade, con);
+                cmd.Parameters.Add(ResourceStrings.Get(1316330563), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316330563)].Value = txtPlaka.Text;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330546), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316330546)].Value = txtModelAdi.Text;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330558), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316330558)].Value = dateTimePicker1.Value;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330541), OleDbType.Integer);
+                cmd.Parameters[ResourceStrings.Get(1316330541)].Value = comboBxMarka.SelectedValue;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330498), OleDbType.Integer);
+                cmd.Parameters[ResourceStrings.Get(1316330498)].Value = cmbAracDurumu.SelectedIndex;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330994), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316330994)].Value = txtBirim.Text;
+                cmd.Parameters.Add(ResourceStrings.Get(1316304545), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316304545)].Value = txtAciklama.Text;
+                cmd.Parameters.Add(ResourceStrings.Get(1316304530), OleDbType.Integer);
+                cmd.Parameters[ResourceStrings.Get(1316304530)].Value = cmbAracGrubu.SelectedValue;
+                cmd.Parameters.Add(ResourceStrings.Get(1316331005), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316331005)].Value = txtMotorNo.Text;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330962), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316330962)].Value = dateTimePicker2.Value ;
+                cmd.Parameters.Add(ResourceStrings.Get(1316330948), OleDbType.Decimal);
+                // As in the insert, an empty box sends 0 and other text goes through Convert.ToSingle.
+                cmd.Parameters[ResourceStrings.Get(1316330948)].Value = txtAlisFiyati.Text == string.Empty ? 0 : Convert.ToSingle(txtAlisFiyati.Text);
+                cmd.Parameters.Add(ResourceStrings.Get(1316298569), OleDbType.VarChar);
+                cmd.Parameters[ResourceStrings.Get(1316298569)].Value = Convert.ToInt32(chbCHeader.Checked);
+                cmd.ExecuteNonQuery();
+                con.Close();
             }
             MessageBox.Show("Kayıt İşlemi Tamamlandı", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
             return true;
@@ -533,21 +533,21 @@ public sealed class ItemEditorForm : Form
                 {
                     using (OleDbConnection conn = new OleDbConnection(ConnectionFactory.GetConnectionString()))
                     {
-                    conn.Open();
-                    // The delete uses the same splice of the selected key as the select and update
-                    // queries.
-                    string strQuery = ResourceStrings.Get(1316331021) + SecilenRowsIndex + ResourceStrings.Get(1316298161);
-                    OleDbCommand cmd = new OleDbCommand(strQuery, conn);
-                    cmd.ExecuteNonQuery();
-                    conn.Close();
-                    conn.Dispose();
-                    cmd.Dispose();
+                        conn.Open();
+                        // The delete uses the same splice of the selected key as the select and update
+                        // queries.
+                        string strQuery = ResourceStrings.Get(1316331021) + SecilenRowsIndex + ResourceStrings.Get(1316298161);
+                        OleDbCommand cmd = new OleDbCommand(strQuery, conn);
+                        cmd.ExecuteNonQuery();
+                        conn.Close();
+                        conn.Dispose();
+                        cmd.Dispose();
                     }
                     RecordForm frm = Application.OpenForms["FrmAnaSayfa"] as RecordForm;
                     if (frm != null)
                     {
-                    frm.LoadCombos();
-                    frm.Refresh();
+                        frm.LoadCombos();
+                        frm.Refresh();
                     }
                     // The deleted key goes with the fields, so edit and delete ask for a new choice.
                     AracGirisActiveEnavle(false, true, true);

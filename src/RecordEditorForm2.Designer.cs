@@ -81,16 +81,18 @@ public sealed class RecordEditorForm2 : Form
     {
         try
         {
-            OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
-            connection.Open();
-            string query = AppConfig.AssistantListQuery;
-            OleDbDataAdapter adapter = new OleDbDataAdapter(query, connection);
-            DataTable table = new DataTable();
-            adapter.Fill(table);
-            assistantComboBox.ValueMember = ResourceStrings.Get(1316297526);
-            assistantComboBox.DisplayMember = ResourceStrings.Get(1316292164);
-            assistantComboBox.DataSource = table;
-            connection.Close();
+            using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+            {
+                connection.Open();
+                string query = AppConfig.AssistantListQuery;
+                OleDbDataAdapter adapter = new OleDbDataAdapter(query, connection);
+                DataTable table = new DataTable();
+                adapter.Fill(table);
+                assistantComboBox.ValueMember = ResourceStrings.Get(1316297526);
+                assistantComboBox.DisplayMember = ResourceStrings.Get(1316292164);
+                assistantComboBox.DataSource = table;
+                connection.Close();
+            }
         }
         catch (Exception ex)
         {
@@ -102,16 +104,18 @@ public sealed class RecordEditorForm2 : Form
     {
         try
         {
-            OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
-            connection.Open();
-            vehicleTypeComboBox.DataSource = null;
-            OleDbDataAdapter adapter = new OleDbDataAdapter(ResourceStrings.Get(1316292150), connection);
-            DataTable table = new DataTable();
-            adapter.Fill(table);
-            vehicleTypeComboBox.ValueMember = ResourceStrings.Get(1316297526);
-            vehicleTypeComboBox.DisplayMember = ResourceStrings.Get(1316292603);
-            vehicleTypeComboBox.DataSource = table;
-            connection.Close();
+            using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+            {
+                connection.Open();
+                vehicleTypeComboBox.DataSource = null;
+                OleDbDataAdapter adapter = new OleDbDataAdapter(ResourceStrings.Get(1316292150), connection);
+                DataTable table = new DataTable();
+                adapter.Fill(table);
+                vehicleTypeComboBox.ValueMember = ResourceStrings.Get(1316297526);
+                vehicleTypeComboBox.DisplayMember = ResourceStrings.Get(1316292603);
+                vehicleTypeComboBox.DataSource = table;
+                connection.Close();
+            }
         }
         catch (Exception ex)
         {
@@ -161,8 +165,11 @@ public sealed class RecordEditorForm2 : Form
     {
         try
         {
-            searchTextBox.Text = string.Empty;
-            searchTextBox.ForeColor = Color.Black;
+            if (searchTextBox.Text == "Ara..")
+            {
+                searchTextBox.Text = string.Empty;
+                searchTextBox.ForeColor = Color.Black;
+            }
         }
         catch (Exception ex)
         {
@@ -201,32 +208,40 @@ public sealed class RecordEditorForm2 : Form
     {
         try
         {
-            OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
-            connection.Open();
-            string query = AppConfig.VehicleDetailQuery + ResourceStrings.Get(1316292379) + EscapeSql(MainForm.selectedValue) + ResourceStrings.Get(1316298161);
-            OleDbCommand command = new OleDbCommand(query, connection);
-            OleDbDataReader reader = command.ExecuteReader();
-            while (reader.Read())
+            using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString()))
             {
-                MainForm mainForm = Application.OpenForms[ResourceStrings.Get(1316305147)] as MainForm;
-                mainForm.SelectedValueLabel.Text = reader[ResourceStrings.Get(1316295140)].ToString();
-                plateTextBox.Text = reader[ResourceStrings.Get(1316295140)].ToString();
-                vehicleTypeComboBox.SelectedValue = reader[ResourceStrings.Get(1316305130)].ToString();
-                registrationSerialTextBox.Text = reader[ResourceStrings.Get(1316305110)].ToString();
-                keyNoTextBox.Text = reader[ResourceStrings.Get(1316305090)].ToString();
-                chassisTextBox.Text = reader[ResourceStrings.Get(1316305075)].ToString();
-                engineNoTextBox.Text = reader[ResourceStrings.Get(1316305058)].ToString();
-                kjmTextBox.Text = reader[ResourceStrings.Get(1316305042)].ToString();
-                statusComboBox.Text = reader[ResourceStrings.Get(1316305027)].ToString();
-                insuranceComboBox.Text = reader[ResourceStrings.Get(1316305039)].ToString();
-                insuranceStatusComboBox.Text = reader[ResourceStrings.Get(1316305019)].ToString();
-                assistantComboBox.SelectedValue = Convert.ToInt32(reader[ResourceStrings.Get(1316304999)].ToString());
-                brandTextBox.Text = reader[ResourceStrings.Get(1316304976)].ToString();
-                modelTextBox.Text = reader[ResourceStrings.Get(1316304989)].ToString();
-                userTextBox.Text = reader[ResourceStrings.Get(1316304973)].ToString();
-                noteTextBox.Text = reader[ResourceStrings.Get(1316304931)].ToString();
+                connection.Open();
+                string query = AppConfig.VehicleDetailQuery + ResourceStrings.Get(1316292379) + EscapeSql(MainForm.selectedValue) + ResourceStrings.Get(1316298161);
+                OleDbCommand command = new OleDbCommand(query, connection);
+                using (OleDbDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        MainForm mainForm = Application.OpenForms[ResourceStrings.Get(1316305147)] as MainForm;
+                        mainForm.SelectedValueLabel.Text = reader[ResourceStrings.Get(1316295140)].ToString();
+                        plateTextBox.Text = reader[ResourceStrings.Get(1316295140)].ToString();
+                        vehicleTypeComboBox.SelectedValue = reader[ResourceStrings.Get(1316305130)].ToString();
+                        registrationSerialTextBox.Text = reader[ResourceStrings.Get(1316305110)].ToString();
+                        keyNoTextBox.Text = reader[ResourceStrings.Get(1316305090)].ToString();
+                        chassisTextBox.Text = reader[ResourceStrings.Get(1316305075)].ToString();
+                        engineNoTextBox.Text = reader[ResourceStrings.Get(1316305058)].ToString();
+                        kjmTextBox.Text = reader[ResourceStrings.Get(1316305042)].ToString();
+                        statusComboBox.Text = reader[ResourceStrings.Get(1316305027)].ToString();
+                        insuranceComboBox.Text = reader[ResourceStrings.Get(1316305039)].ToString();
+                        insuranceStatusComboBox.Text = reader[ResourceStrings.Get(1316305019)].ToString();
+                        string assistant = reader[ResourceStrings.Get(1316304999)].ToString();
+                        if (assistant == string.Empty)
+                            assistantComboBox.SelectedIndex = -1;
+                        else
+                            assistantComboBox.SelectedValue = Convert.ToInt32(assistant);
+                        brandTextBox.Text = reader[ResourceStrings.Get(1316304976)].ToString();
+                        modelTextBox.Text = reader[ResourceStrings.Get(1316304989)].ToString();
+                        userTextBox.Text = reader[ResourceStrings.Get(1316304973)].ToString();
+                        noteTextBox.Text = reader[ResourceStrings.Get(1316304931)].ToString();
+                    }
+                }
+                connection.Close();
             }
-            connection.Close();
         }
         catch (Exception ex)
         {
@@ -261,13 +276,15 @@ public sealed class RecordEditorForm2 : Form
             {
                 if (plateTextBox.Text != string.Empty)
                 {
-                    saveButton.Text = "Yeni";
-                    InsertVehicle();
-                    LoadVehicleGrid();
-                    MainForm.reloadPending = 1;
-                    SetFormState(false, false, true);
-                    updateButton.Enabled = true;
-                    removeButton.Enabled = true;
+                    if (InsertVehicle())
+                    {
+                        saveButton.Text = "Yeni";
+                        LoadVehicleGrid();
+                        MainForm.reloadPending = 1;
+                        SetFormState(false, false, true);
+                        updateButton.Enabled = true;
+                        removeButton.Enabled = true;
+                    }
                 }
                 else
                 {
@@ -300,22 +317,27 @@ public sealed class RecordEditorForm2 : Form
         command.Parameters.Add(ResourceStrings.Get(1316305919), OleDbType.VarChar).Value = noteTextBox.Text;
     }
 
-    private void InsertVehicle()
+    private bool InsertVehicle()
     {
         try
         {
-            OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
-            string query = ResourceStrings.Get(1316305360);
-            connection.Open();
-            OleDbCommand command = new OleDbCommand(query, connection);
-            AddVehicleParameters(command, OleDbType.Integer);
-            command.ExecuteNonQuery();
-            connection.Close();
+            using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+            {
+                string query = ResourceStrings.Get(1316305360);
+                connection.Open();
+                OleDbCommand command = new OleDbCommand(query, connection);
+                AddVehicleParameters(command, OleDbType.Integer);
+                command.ExecuteNonQuery();
+                connection.Close();
+            }
             MessageBox.Show(ResourceStrings.Get(1316305896), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            return true;
         }
         catch (Exception ex)
         {
             ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
+            MessageBox.Show("The vehicle could not be saved: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
         }
     }
 
@@ -378,12 +400,14 @@ public sealed class RecordEditorForm2 : Form
                 {
                     if (plateTextBox.Text != string.Empty)
                     {
-                        updateButton.Text = "Güncelle";
-                        UpdateVehicle();
-                        SetFormState(false, false, true);
-                        saveButton.Enabled = true;
-                        removeButton.Enabled = true;
-                        LoadVehicleGrid();
+                        if (UpdateVehicle())
+                        {
+                            updateButton.Text = "Güncelle";
+                            SetFormState(false, false, true);
+                            saveButton.Enabled = true;
+                            removeButton.Enabled = true;
+                            LoadVehicleGrid();
+                        }
                     }
                     else
                     {
@@ -402,22 +426,27 @@ public sealed class RecordEditorForm2 : Form
         }
     }
 
-    private void UpdateVehicle()
+    private bool UpdateVehicle()
     {
         try
         {
-            OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
-            string query = ResourceStrings.Get(1316305732) + EscapeSql(MainForm.selectedValue) + ResourceStrings.Get(1316298161);
-            connection.Open();
-            OleDbCommand command = new OleDbCommand(query, connection);
-            AddVehicleParameters(command, OleDbType.Numeric);
-            command.ExecuteNonQuery();
-            connection.Close();
+            using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+            {
+                string query = ResourceStrings.Get(1316305732) + EscapeSql(MainForm.selectedValue) + ResourceStrings.Get(1316298161);
+                connection.Open();
+                OleDbCommand command = new OleDbCommand(query, connection);
+                AddVehicleParameters(command, OleDbType.Numeric);
+                command.ExecuteNonQuery();
+                connection.Close();
+            }
             MessageBox.Show(ResourceStrings.Get(1316305979), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            return true;
         }
         catch (Exception ex)
         {
             ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
+            MessageBox.Show("The vehicle could not be updated: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
         }
     }
 
@@ -442,14 +471,16 @@ public sealed class RecordEditorForm2 : Form
                 DialogResult result = MessageBox.Show(ResourceStrings.Get(1316306402), ResourceStrings.Get(1316295291), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                 if (result == DialogResult.Yes)
                 {
-                    OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString());
-                    connection.Open();
-                    string query = ResourceStrings.Get(1316306223) + EscapeSql(MainForm.selectedValue) + ResourceStrings.Get(1316298161);
-                    OleDbCommand command = new OleDbCommand(query, connection);
-                    command.ExecuteNonQuery();
-                    connection.Close();
-                    connection.Dispose();
-                    command.Dispose();
+                    using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+                    {
+                        connection.Open();
+                        string query = ResourceStrings.Get(1316306223) + EscapeSql(MainForm.selectedValue) + ResourceStrings.Get(1316298161);
+                        OleDbCommand command = new OleDbCommand(query, connection);
+                        command.ExecuteNonQuery();
+                        connection.Close();
+                        connection.Dispose();
+                        command.Dispose();
+                    }
                     SetFormState(false, true, true);
                     MessageBox.Show(ResourceStrings.Get(1316295595), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     LoadVehicleGrid();
@@ -464,8 +495,10 @@ public sealed class RecordEditorForm2 : Form
                 MessageBox.Show(ResourceStrings.Get(1316305764), ResourceStrings.Get(1316295291), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            ErrorLogger.Log(ex.Message, Text, DateTime.Now.ToString());
+            MessageBox.Show("The vehicle could not be deleted: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 

@@ -80,12 +80,14 @@ public sealed class RecordManagerForm : Form
             {
                 if (this.IsNameTaken(this.nameTextBox.Text) == 0)
                 {
-                    OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
-                    cn.Open();
-                    string SQL = ResourceStrings.Get(1316313593) + EscapeSql(this.nameTextBox.Text) + ResourceStrings.Get(1316313521);
-                    OleDbCommand cmd = new OleDbCommand(SQL, cn);
-                    cmd.ExecuteNonQuery();
-                    cn.Close();
+                    using (OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+                    {
+                        cn.Open();
+                        string SQL = ResourceStrings.Get(1316313593) + EscapeSql(this.nameTextBox.Text) + ResourceStrings.Get(1316313521);
+                        OleDbCommand cmd = new OleDbCommand(SQL, cn);
+                        cmd.ExecuteNonQuery();
+                        cn.Close();
+                    }
                     MessageBox.Show(ResourceStrings.Get(1316313534), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.nameTextBox.Text = string.Empty;
                     this.LoadRecords();
@@ -95,9 +97,10 @@ public sealed class RecordManagerForm : Form
 
                     frm.LoadCategoryList();
                     frm.Refresh();
-                    // The selection is cleared after the list reloads, so Delete needs a fresh row
-                    // click.
+                    // The selection is cleared after the list reloads, so Delete and Update need a
+                    // fresh row click.
                     this.selectedId = string.Empty;
+                    this.selectedNameTextBox.Text = string.Empty;
 
                 }
                 else
@@ -109,7 +112,7 @@ public sealed class RecordManagerForm : Form
             else
             {
                 MessageBox.Show(ResourceStrings.Get(1316313376), ResourceStrings.Get(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                this.ActiveControl = this.selectedNameTextBox;
+                this.ActiveControl = this.nameTextBox;
             }
         }
         catch (Exception ex)
@@ -122,18 +125,22 @@ public sealed class RecordManagerForm : Form
     {
         try
         {
-            OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
-            cn.Open();
-            string SQL = ResourceStrings.Get(1316313827) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
-            OleDbCommand cmd = new OleDbCommand(SQL, cn);
-            OleDbDataReader read = cmd.ExecuteReader();
-            // If several rows match, the text box keeps the last row's value.
-            while (read.Read())
+            using (OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString()))
             {
-                this.selectedNameTextBox.Text = read[ResourceStrings.Get(1316292603)].ToString();
+                cn.Open();
+                string SQL = ResourceStrings.Get(1316313827) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
+                OleDbCommand cmd = new OleDbCommand(SQL, cn);
+                using (OleDbDataReader read = cmd.ExecuteReader())
+                {
+                    // If several rows match, the text box keeps the last row's value.
+                    while (read.Read())
+                    {
+                        this.selectedNameTextBox.Text = read[ResourceStrings.Get(1316292603)].ToString();
 
+                    }
+                }
+                cn.Close();
             }
-            cn.Close();
         }
         catch (Exception ex)
         {
@@ -180,20 +187,22 @@ public sealed class RecordManagerForm : Form
                 // query returns any row and 0 otherwise.
                 if (this.IsDetailTaken(this.selectedNameTextBox.Text) == 0)
                 {
-                    this.UpdateRecord();
-                    this.LoadRecords();
+                    if (this.UpdateRecord())
+                    {
+                        this.LoadRecords();
 
-                    MessageBox.Show(ResourceStrings.Get(1316313642), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    this.updateButton.Text = ResourceStrings.Get(1316313789);
-                    this.recordsGridView.Enabled = true;
-                    this.addButton.Enabled = true;
-                    this.deleteButton.Enabled = true;
-                    this.selectedNameTextBox.Enabled = false;
+                        MessageBox.Show(ResourceStrings.Get(1316313642), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.updateButton.Text = ResourceStrings.Get(1316313789);
+                        this.recordsGridView.Enabled = true;
+                        this.addButton.Enabled = true;
+                        this.deleteButton.Enabled = true;
+                        this.selectedNameTextBox.Enabled = false;
+                    }
                 }
                 else
                 {
                     MessageBox.Show(ResourceStrings.Get(1316314089) + this.selectedNameTextBox.Text + ResourceStrings.Get(1316314036), ResourceStrings.Get(1316297950), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    this.ActiveControl = this.nameTextBox;
+                    this.ActiveControl = this.selectedNameTextBox;
                 }
             }
             #endregion
@@ -207,28 +216,34 @@ public sealed class RecordManagerForm : Form
 
     /// <summary>
     /// Writes the edited name for the selected id, then reloads the editor window's list. Errors
-    /// here are logged inside this method, not passed to the caller.
+    /// here are logged and shown inside this method, and the result tells the caller whether it
+    /// worked.
     /// </summary>
-    private void UpdateRecord()
+    private bool UpdateRecord()
     {
         try
         {
-            OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
-            cn.Open();
-            string SQL = ResourceStrings.Get(1316313981) + EscapeSql(this.selectedNameTextBox.Text) + ResourceStrings.Get(1316313932) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
-            OleDbCommand cmd = new OleDbCommand(SQL, cn);
-            cmd.ExecuteNonQuery();
-            cn.Close();
+            using (OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+            {
+                cn.Open();
+                string SQL = ResourceStrings.Get(1316313981) + EscapeSql(this.selectedNameTextBox.Text) + ResourceStrings.Get(1316313932) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
+                OleDbCommand cmd = new OleDbCommand(SQL, cn);
+                cmd.ExecuteNonQuery();
+                cn.Close();
+            }
 
             RecordEditorForm2 frm = Application.OpenForms[ResourceStrings.Get(1316303382)] as RecordEditorForm2;
 
             frm.LoadCategoryList();
             frm.Refresh();
+            return true;
         }
         catch (Exception ex)
         {
 
             ErrorLogger.Log(ex.Message, this.Text, DateTime.Now.ToString());
+            MessageBox.Show("The vehicle type could not be updated: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
         }
     }
 
@@ -239,17 +254,21 @@ public sealed class RecordManagerForm : Form
     public int IsDetailTaken(string text)
     {
         int result = 0;
-        OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
-        cn.Open();
-        string SQL = ResourceStrings.Get(1316313889) + EscapeSql(text) + ResourceStrings.Get(1316314344) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
-        OleDbCommand cmd = new OleDbCommand(SQL, cn);
-        OleDbDataReader read = cmd.ExecuteReader();
-        while (read.Read())
+        using (OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString()))
         {
-            result = 1;
+            cn.Open();
+            string SQL = ResourceStrings.Get(1316313889) + EscapeSql(text) + ResourceStrings.Get(1316314344) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
+            OleDbCommand cmd = new OleDbCommand(SQL, cn);
+            using (OleDbDataReader read = cmd.ExecuteReader())
+            {
+                while (read.Read())
+                {
+                    result = 1;
 
+                }
+            }
+            cn.Close();
         }
-        cn.Close();
         return result;
     }
 
@@ -260,17 +279,21 @@ public sealed class RecordManagerForm : Form
     public int IsNameTaken(string text)
     {
         int result = 0;
-        OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
-        cn.Open();
-        string SQL = ResourceStrings.Get(1316313889) + EscapeSql(text) + ResourceStrings.Get(1316313521);
-        OleDbCommand cmd = new OleDbCommand(SQL, cn);
-        OleDbDataReader read = cmd.ExecuteReader();
-        while (read.Read())
+        using (OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString()))
         {
-            result = 1;
-        }
+            cn.Open();
+            string SQL = ResourceStrings.Get(1316313889) + EscapeSql(text) + ResourceStrings.Get(1316313521);
+            OleDbCommand cmd = new OleDbCommand(SQL, cn);
+            using (OleDbDataReader read = cmd.ExecuteReader())
+            {
+                while (read.Read())
+                {
+                    result = 1;
+                }
+            }
 
-        cn.Close();
+            cn.Close();
+        }
 
         return result;
     }
@@ -283,12 +306,14 @@ public sealed class RecordManagerForm : Form
             // instead.
             if (!string.IsNullOrEmpty(this.selectedId))
             {
-                OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString());
-                cn.Open();
-                string SQL = ResourceStrings.Get(1316314333) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
-                OleDbCommand cmd = new OleDbCommand(SQL, cn);
-                cmd.ExecuteNonQuery();
-                cn.Close();
+                using (OleDbConnection cn = new OleDbConnection(ConnectionFactory.GetConnectionString()))
+                {
+                    cn.Open();
+                    string SQL = ResourceStrings.Get(1316314333) + EscapeSql(this.selectedId) + ResourceStrings.Get(1316298161);
+                    OleDbCommand cmd = new OleDbCommand(SQL, cn);
+                    cmd.ExecuteNonQuery();
+                    cn.Close();
+                }
                 MessageBox.Show(ResourceStrings.Get(1316314286), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.LoadRecords();
                 RecordEditorForm2 frm = Application.OpenForms[ResourceStrings.Get(1316303382)] as RecordEditorForm2;
@@ -298,6 +323,7 @@ public sealed class RecordManagerForm : Form
                 // The id is cleared only after the delete and the reloads, so a failure above
                 // leaves the selection in place.
                 this.selectedId = string.Empty;
+                this.selectedNameTextBox.Text = string.Empty;
 
             }
             else

@@ -50,6 +50,37 @@ public class ScreenTests : ProgramTest
     }
 
     [Fact]
+    public void VehiclesScreenKeepsANewVehicleWhoseSaveFails()
+    {
+        RecordEditorForm2 form = new RecordEditorForm2();
+        form.Show();
+        MainForm.reloadPending = 0;
+        Click(form, "saveButton");
+        Field<TextBox>(form, "plateTextBox").Text = "35 NEW 1";
+
+        // The insert's SQL is hidden, so it fails.
+        Assert.StartsWith("The vehicle could not be saved", Assert.Single(AnswerMessageBoxes(() => Click(form, "saveButton"))));
+        Assert.Equal(string.Empty, Field<Button>(form, "saveButton").Text);
+        Assert.Equal("35 NEW 1", Field<TextBox>(form, "plateTextBox").Text);
+        Assert.Equal(0, MainForm.reloadPending);
+    }
+
+    [Fact]
+    public void VehiclesScreenStaysInEditWhenItsUpdateFails()
+    {
+        RecordEditorForm2 form = new RecordEditorForm2();
+        form.Show();
+        MainForm.selectedValue = "1";
+        Click(form, "updateButton");
+        Field<TextBox>(form, "plateTextBox").Text = "34 AB 101";
+
+        // The update's SQL is hidden, so it fails.
+        Assert.StartsWith("The vehicle could not be updated", Assert.Single(AnswerMessageBoxes(() => Click(form, "updateButton"))));
+        Assert.Equal(string.Empty, Field<Button>(form, "updateButton").Text);
+        Assert.False(Field<Button>(form, "saveButton").Enabled);
+    }
+
+    [Fact]
     public void FollowUpScreenRefusesAnEmptyPlate()
     {
         Query("INSERT INTO [Vehicles] ([Id], [Plate]) VALUES (1, '34 AA 1')");

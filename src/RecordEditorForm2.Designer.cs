@@ -231,9 +231,13 @@ public sealed class RecordEditorForm2 : Form
                         insuranceStatusComboBox.Text = reader[ResourceStrings.Get(1316305019)].ToString();
                         string assistant = reader[ResourceStrings.Get(1316304999)].ToString();
                         if (assistant == string.Empty)
+                        {
                             assistantComboBox.SelectedIndex = -1;
+                        }
                         else
+                        {
                             assistantComboBox.SelectedValue = Convert.ToInt32(assistant);
+                        }
                         brandTextBox.Text = reader[ResourceStrings.Get(1316304976)].ToString();
                         modelTextBox.Text = reader[ResourceStrings.Get(1316304989)].ToString();
                         userTextBox.Text = reader[ResourceStrings.Get(1316304973)].ToString();

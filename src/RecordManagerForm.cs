@@ -92,11 +92,14 @@ public sealed class RecordManagerForm : Form
                     this.nameTextBox.Text = string.Empty;
                     this.LoadRecords();
                     // The editor window is found by form name among open forms and cast with as.
-                    // Its category list is reloaded so it shows the change.
+                    // When it is open, its category list is reloaded so it shows the change.
                     RecordEditorForm2 frm = Application.OpenForms[ResourceStrings.Get(1316303382)] as RecordEditorForm2;
 
-                    frm.LoadCategoryList();
-                    frm.Refresh();
+                    if (frm != null)
+                    {
+                        frm.LoadCategoryList();
+                        frm.Refresh();
+                    }
                     // The selection is cleared after the list reloads, so Delete and Update need a
                     // fresh row click.
                     this.selectedId = string.Empty;
@@ -234,8 +237,11 @@ public sealed class RecordManagerForm : Form
 
             RecordEditorForm2 frm = Application.OpenForms[ResourceStrings.Get(1316303382)] as RecordEditorForm2;
 
-            frm.LoadCategoryList();
-            frm.Refresh();
+            if (frm != null)
+            {
+                frm.LoadCategoryList();
+                frm.Refresh();
+            }
             return true;
         }
         catch (Exception ex)
@@ -318,8 +324,11 @@ public sealed class RecordManagerForm : Form
                 this.LoadRecords();
                 RecordEditorForm2 frm = Application.OpenForms[ResourceStrings.Get(1316303382)] as RecordEditorForm2;
 
-                frm.LoadCategoryList();
-                frm.Refresh();
+                if (frm != null)
+                {
+                    frm.LoadCategoryList();
+                    frm.Refresh();
+                }
                 // The id is cleared only after the delete and the reloads, so a failure above
                 // leaves the selection in place.
                 this.selectedId = string.Empty;

@@ -16,7 +16,7 @@ public sealed class AppConfig
     public const string VehicleDetailQuery = "SELECT * FROM [Vehicles]";
     public const string AssistantListQuery = "SELECT [Id], [Name] FROM [Assistants]";
     public const string TabloAdi = "[Vehicles]";
-    public const string ia = "Price";
+    public const string PriceColumn = "Price";
 
     public void LoadSettings()
     {

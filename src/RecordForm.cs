@@ -268,7 +268,7 @@ public sealed class RecordForm : Form
     private bool InsertRecord() {
 	try {
 	using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString())) {
-	string query = ResourceStrings.Get(1316321230) + AppConfig.ia + ResourceStrings.Get(1316321157);
+	string query = ResourceStrings.Get(1316321230) + AppConfig.PriceColumn + ResourceStrings.Get(1316321157);
 	connection.Open();
 	OleDbCommand command = new OleDbCommand(query, connection);
 	command.Parameters.Add(ResourceStrings.Get(1316298169), OleDbType.Integer);
@@ -281,12 +281,12 @@ public sealed class RecordForm : Form
 	amount = Convert.ToSingle(amountTextBox.Text);
 	}
 	command.Parameters[ResourceStrings.Get(1316320530)].Value = amount;
-	command.Parameters.Add(ResourceStrings.Get(1316298002) + AppConfig.ia, OleDbType.Decimal);
+	command.Parameters.Add(ResourceStrings.Get(1316298002) + AppConfig.PriceColumn, OleDbType.Decimal);
 	float price = 0f;
 	if (priceTextBox.Text != string.Empty && priceTextBox.Text != ResourceStrings.Get(1316298089)) {
 	price = Convert.ToSingle(priceTextBox.Text);
 	}
-	command.Parameters[ResourceStrings.Get(1316298002) + AppConfig.ia].Value = price;
+	command.Parameters[ResourceStrings.Get(1316298002) + AppConfig.PriceColumn].Value = price;
 	command.Parameters.Add(ResourceStrings.Get(1316321015), OleDbType.VarChar);
 	string reference = string.Empty;
 	if (referenceTextBox.Text != string.Empty && referenceTextBox.Text != ResourceStrings.Get(1316319973)) {

@@ -10,7 +10,7 @@ public sealed class MainForm3 : Form
     private Panel pnlBottom;
     private Button btn_USER_MANUEL;
     private Button btn_APP_ABOUT;
-    private Label label1;
+    private Label lblReset;
     private Label lblInternetIP;
 
     public MainForm3()
@@ -93,7 +93,7 @@ public sealed class MainForm3 : Form
         }
     }
 
-    private void label1_Click(object sender, EventArgs e)
+    private void lblReset_Click(object sender, EventArgs e)
     {
         try
         {
@@ -138,7 +138,7 @@ public sealed class MainForm3 : Form
         pnlBottom = new Panel();
         btn_USER_MANUEL = new Button();
         btn_APP_ABOUT = new Button();
-        label1 = new Label();
+        lblReset = new Label();
         lblInternetIP = new Label();
         ((System.ComponentModel.ISupportInitialize)pbLOGO).BeginInit();
         pnlBottom.SuspendLayout();
@@ -207,16 +207,16 @@ public sealed class MainForm3 : Form
         btn_APP_ABOUT.UseVisualStyleBackColor = false;
         btn_APP_ABOUT.Click += new EventHandler(btn_APP_ABOUT_Click);
 
-        label1.BackColor = System.Drawing.Color.Transparent;
-        label1.Font = new System.Drawing.Font(ResourceStrings.Get(1316296514), 5f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
-        label1.Image = (System.Drawing.Image)resources.GetObject(ResourceStrings.Get(1316300331));
-        label1.ImageAlign = System.Drawing.ContentAlignment.TopRight;
-        label1.Location = new System.Drawing.Point(227, 423);
-        label1.Name = ResourceStrings.Get(1316300293);
-        label1.Size = new System.Drawing.Size(22, 10);
-        label1.TabIndex = 4;
-        label1.Text = ResourceStrings.Get(1316296842);
-        label1.Click += new EventHandler(label1_Click);
+        lblReset.BackColor = System.Drawing.Color.Transparent;
+        lblReset.Font = new System.Drawing.Font(ResourceStrings.Get(1316296514), 5f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)162);
+        lblReset.Image = (System.Drawing.Image)resources.GetObject(ResourceStrings.Get(1316300331));
+        lblReset.ImageAlign = System.Drawing.ContentAlignment.TopRight;
+        lblReset.Location = new System.Drawing.Point(227, 423);
+        lblReset.Name = ResourceStrings.Get(1316300293);
+        lblReset.Size = new System.Drawing.Size(22, 10);
+        lblReset.TabIndex = 4;
+        lblReset.Text = ResourceStrings.Get(1316296842);
+        lblReset.Click += new EventHandler(lblReset_Click);
 
         lblInternetIP.BackColor = System.Drawing.Color.Transparent;
         lblInternetIP.Font = new System.Drawing.Font(ResourceStrings.Get(1316300049), 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -234,7 +234,7 @@ public sealed class MainForm3 : Form
         BackgroundImage = (System.Drawing.Image)resources.GetObject(ResourceStrings.Get(1316300736));
         ClientSize = new System.Drawing.Size(660, 501);
         Controls.Add(lblInternetIP);
-        Controls.Add(label1);
+        Controls.Add(lblReset);
         Controls.Add(pnlBottom);
         Controls.Add(lblVersion);
         Controls.Add(lblProductName);

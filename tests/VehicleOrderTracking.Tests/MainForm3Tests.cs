@@ -11,7 +11,7 @@ public class MainForm3Tests : ProgramTest
         MainForm3 form = new MainForm3();
         form.Show();
 
-        AnswerMessageBoxes(() => Click(form, "label1"), DialogResult.Yes);
+        AnswerMessageBoxes(() => Click(form, "lblReset"), DialogResult.Yes);
         Pump(200);
 
         DataRowAssert(Query("SELECT [DatabaseHost], [IsActivation] FROM [ConfigurationSetting]"), "localhost", "False");
@@ -24,7 +24,7 @@ public class MainForm3Tests : ProgramTest
         MainForm3 form = new MainForm3();
         form.Show();
 
-        AnswerMessageBoxes(() => Click(form, "label1"), DialogResult.No);
+        AnswerMessageBoxes(() => Click(form, "lblReset"), DialogResult.No);
 
         DataRowAssert(Query("SELECT [DatabaseHost] FROM [ConfigurationSetting]"), "elsewhere");
     }

@@ -96,7 +96,7 @@ public sealed class AboutForm : Form
         }
     }
 
-    private void LoadMenu(object sender, EventArgs e)
+    private void AboutForm_Load(object sender, EventArgs e)
     {
         try
         {
@@ -333,7 +333,7 @@ public sealed class AboutForm : Form
         StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Text = "About";
         TopMost = true;
-        Load += new System.EventHandler(this.LoadMenu);
+        Load += new System.EventHandler(this.AboutForm_Load);
         groCompanyInformation.ResumeLayout(false);
         groCompanyInformation.PerformLayout();
         ((System.ComponentModel.ISupportInitialize)TM_Logo).EndInit();

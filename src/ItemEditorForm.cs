@@ -26,14 +26,14 @@ public sealed class ItemEditorForm : Form
     private System.Windows.Forms.Label lblModelAdi;
     private System.Windows.Forms.ComboBox comboBxMarka;
     private System.Windows.Forms.Label lblMarka;
-    private System.Windows.Forms.DateTimePicker dateTimePicker1;
+    private System.Windows.Forms.DateTimePicker dtpGirisTarihi;
     private System.Windows.Forms.TextBox txtAciklama;
     private System.Windows.Forms.Label lblAciklama;
     private System.Windows.Forms.TextBox txtBirim;
     private System.Windows.Forms.Label lblBirim;
     private System.Windows.Forms.ComboBox cmbAracDurumu;
     private System.Windows.Forms.Label lblAracDurumu;
-    private System.Windows.Forms.DateTimePicker dateTimePicker2;
+    private System.Windows.Forms.DateTimePicker dtpAlisTarihi;
     private System.Windows.Forms.Label lblAlisTarihi;
     private System.Windows.Forms.TextBox txtMotorNo;
     private System.Windows.Forms.Label lblMotorNo;
@@ -45,11 +45,11 @@ public sealed class ItemEditorForm : Form
     private System.Windows.Forms.Label lblAlisFiyati;
 
     /// <summary>
-    /// Holds the column-0 key of the selected row as text, not a row index. Empty means no vehicle
-    /// is selected; edit and delete test for that before doing anything. It is spliced straight
-    /// into the select, update and delete queries.
+    /// Holds the column-0 key of the selected row as text. Empty means no vehicle is selected; edit
+    /// and delete test for that before doing anything. It is spliced straight into the select,
+    /// update and delete queries.
     /// </summary>
-    string SecilenRowsIndex = string.Empty;
+    string SecilenAracId = string.Empty;
 
     public ItemEditorForm()
     {
@@ -173,7 +173,7 @@ public sealed class ItemEditorForm : Form
         {
             // Clicking the column header gives RowIndex -1, and Rows[-1] throws. The catch logs
             // that as an error.
-            SecilenRowsIndex = dgAracGoster.Rows[e.RowIndex].Cells[0].Value.ToString();
+            SecilenAracId = dgAracGoster.Rows[e.RowIndex].Cells[0].Value.ToString();
             SeciliArac();
         }
         catch (Exception hata)
@@ -190,7 +190,7 @@ public sealed class ItemEditorForm : Form
             using (OleDbConnection con = new OleDbConnection(ConnectionFactory.GetConnectionString()))
             {
                 con.Open();
-                string GetQry = ResourceStrings.Get(1316330449) + SecilenRowsIndex + ResourceStrings.Get(1316298161);
+                string GetQry = ResourceStrings.Get(1316330449) + SecilenAracId + ResourceStrings.Get(1316298161);
                 OleDbCommand cmd = new OleDbCommand(GetQry, con);
                 using (OleDbDataReader dr = cmd.ExecuteReader())
                 {
@@ -200,7 +200,7 @@ public sealed class ItemEditorForm : Form
                     {
                         txtPlaka.Text = dr[ResourceStrings.Get(1316292164)].ToString();
                         txtModelAdi.Text = dr[ResourceStrings.Get(1316321875)].ToString();
-                        dateTimePicker1.Value = Convert.ToDateTime(dr[ResourceStrings.Get(1316321886)].ToString());
+                        dtpGirisTarihi.Value = Convert.ToDateTime(dr[ResourceStrings.Get(1316321886)].ToString());
                         comboBxMarka.SelectedValue = dr[ResourceStrings.Get(1316321868)].ToString();
                         // The status is stored as the combo's item index. So the order of the eight
                         // designer items is the stored encoding, and reordering them changes the meaning
@@ -210,7 +210,7 @@ public sealed class ItemEditorForm : Form
                         txtAciklama.Text = dr[ResourceStrings.Get(1316304312)].ToString();
                         cmbAracGrubu.SelectedValue = dr[ResourceStrings.Get(1316304292)].ToString();
                         txtMotorNo.Text = dr[ResourceStrings.Get(1316321817)].ToString();
-                        dateTimePicker2.Value = Convert.ToDateTime(dr[ResourceStrings.Get(1316321801)].ToString());
+                        dtpAlisTarihi.Value = Convert.ToDateTime(dr[ResourceStrings.Get(1316321801)].ToString());
                         txtAlisFiyati.Text = dr[ResourceStrings.Get(1316322274)].ToString();
                         // Convert.ToBoolean on a DBNull throws, so a null in this column stops the fill
                         // after the other fields are set.
@@ -307,7 +307,7 @@ public sealed class ItemEditorForm : Form
                 cmd.Parameters.Add(ResourceStrings.Get(1316330546), OleDbType.VarChar);
                 cmd.Parameters[ResourceStrings.Get(1316330546)].Value = txtModelAdi.Text;
                 cmd.Parameters.Add(ResourceStrings.Get(1316330558), OleDbType.VarChar);
-                cmd.Parameters[ResourceStrings.Get(1316330558)].Value = dateTimePicker1.Value;
+                cmd.Parameters[ResourceStrings.Get(1316330558)].Value = dtpGirisTarihi.Value;
                 cmd.Parameters.Add(ResourceStrings.Get(1316330541), OleDbType.Integer);
                 cmd.Parameters[ResourceStrings.Get(1316330541)].Value = comboBxMarka.SelectedValue;
                 cmd.Parameters.Add(ResourceStrings.Get(1316330498), OleDbType.Integer);
@@ -321,7 +321,7 @@ public sealed class ItemEditorForm : Form
                 cmd.Parameters.Add(ResourceStrings.Get(1316331005), OleDbType.VarChar);
                 cmd.Parameters[ResourceStrings.Get(1316331005)].Value = txtMotorNo.Text;
                 cmd.Parameters.Add(ResourceStrings.Get(1316330962), OleDbType.VarChar);
-                cmd.Parameters[ResourceStrings.Get(1316330962)].Value = dateTimePicker2.Value;
+                cmd.Parameters[ResourceStrings.Get(1316330962)].Value = dtpAlisTarihi.Value;
                 cmd.Parameters.Add(ResourceStrings.Get(1316330948), OleDbType.Decimal);
                 // An empty price is stored as 0. Non-empty text goes through Convert.ToSingle with the
                 // current culture, so a value the culture can't parse throws, and the catch below logs
@@ -358,7 +358,7 @@ public sealed class ItemEditorForm : Form
             {
                 txtPlaka.Text = string.Empty;
                 txtModelAdi.Text = string.Empty;
-                dateTimePicker1.Value = DateTime.Now;
+                dtpGirisTarihi.Value = DateTime.Now;
                 // Index 0 throws if the bound table is empty. The catch then skips everything
                 // below, including the grid enable and disable.
                 comboBxMarka.SelectedIndex = 0;
@@ -367,7 +367,7 @@ public sealed class ItemEditorForm : Form
                 txtAciklama.Text = string.Empty;
                 cmbAracGrubu.SelectedIndex = 0;
                 txtMotorNo.Text = string.Empty;
-                dateTimePicker2.Value = DateTime.Now;
+                dtpAlisTarihi.Value = DateTime.Now;
                 txtAlisFiyati.Text = string.Empty;
                 // New records start with this box checked.
                 chbCHeader.Checked = true;
@@ -405,7 +405,7 @@ public sealed class ItemEditorForm : Form
     {
         try
         {
-            if (SecilenRowsIndex != string.Empty)
+            if (SecilenAracId != string.Empty)
             {
                 // This button's caption works the other way round from its label. "Kaydet" is the
                 // idle state, and clicking it opens the fields and renames it "Düzenle". Clicking
@@ -466,7 +466,7 @@ public sealed class ItemEditorForm : Form
                 // The update's WHERE clause is built from the selected key, while the field values go
                 // in as parameters. OleDb binds parameters by position, not by name, so the Add calls
                 // must follow the order of the placeholders in the query text.
-                string GetQryUptade = ResourceStrings.Get(1316330871) + SecilenRowsIndex + ResourceStrings.Get(1316298161);
+                string GetQryUptade = ResourceStrings.Get(1316330871) + SecilenAracId + ResourceStrings.Get(1316298161);
                 con.Open();
                 OleDbCommand cmd = new OleDbCommand(GetQryUptade, con);
                 cmd.Parameters.Add(ResourceStrings.Get(1316330563), OleDbType.VarChar);
@@ -474,7 +474,7 @@ public sealed class ItemEditorForm : Form
                 cmd.Parameters.Add(ResourceStrings.Get(1316330546), OleDbType.VarChar);
                 cmd.Parameters[ResourceStrings.Get(1316330546)].Value = txtModelAdi.Text;
                 cmd.Parameters.Add(ResourceStrings.Get(1316330558), OleDbType.VarChar);
-                cmd.Parameters[ResourceStrings.Get(1316330558)].Value = dateTimePicker1.Value;
+                cmd.Parameters[ResourceStrings.Get(1316330558)].Value = dtpGirisTarihi.Value;
                 cmd.Parameters.Add(ResourceStrings.Get(1316330541), OleDbType.Integer);
                 cmd.Parameters[ResourceStrings.Get(1316330541)].Value = comboBxMarka.SelectedValue;
                 cmd.Parameters.Add(ResourceStrings.Get(1316330498), OleDbType.Integer);
@@ -488,7 +488,7 @@ public sealed class ItemEditorForm : Form
                 cmd.Parameters.Add(ResourceStrings.Get(1316331005), OleDbType.VarChar);
                 cmd.Parameters[ResourceStrings.Get(1316331005)].Value = txtMotorNo.Text;
                 cmd.Parameters.Add(ResourceStrings.Get(1316330962), OleDbType.VarChar);
-                cmd.Parameters[ResourceStrings.Get(1316330962)].Value = dateTimePicker2.Value ;
+                cmd.Parameters[ResourceStrings.Get(1316330962)].Value = dtpAlisTarihi.Value ;
                 cmd.Parameters.Add(ResourceStrings.Get(1316330948), OleDbType.Decimal);
                 // As in the insert, an empty box sends 0 and other text goes through Convert.ToSingle.
                 cmd.Parameters[ResourceStrings.Get(1316330948)].Value = txtAlisFiyati.Text == string.Empty ? 0 : Convert.ToSingle(txtAlisFiyati.Text);
@@ -526,7 +526,7 @@ public sealed class ItemEditorForm : Form
     {
         try
         {
-            if (SecilenRowsIndex != string.Empty)
+            if (SecilenAracId != string.Empty)
             {
                 DialogResult dialogresult = MessageBox.Show("Seçili Araç Silinsin Mi?", "Silme Sorgusu", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                 if (dialogresult == DialogResult.Yes)
@@ -536,7 +536,7 @@ public sealed class ItemEditorForm : Form
                         conn.Open();
                         // The delete uses the same splice of the selected key as the select and update
                         // queries.
-                        string strQuery = ResourceStrings.Get(1316331021) + SecilenRowsIndex + ResourceStrings.Get(1316298161);
+                        string strQuery = ResourceStrings.Get(1316331021) + SecilenAracId + ResourceStrings.Get(1316298161);
                         OleDbCommand cmd = new OleDbCommand(strQuery, conn);
                         cmd.ExecuteNonQuery();
                         conn.Close();
@@ -551,7 +551,7 @@ public sealed class ItemEditorForm : Form
                     }
                     // The deleted key goes with the fields, so edit and delete ask for a new choice.
                     AracGirisActiveEnavle(false, true, true);
-                    SecilenRowsIndex = string.Empty;
+                    SecilenAracId = string.Empty;
                     MessageBox.Show("Araç Bilgisi Silindi", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     FilitreDoldur();
                 }
@@ -608,7 +608,7 @@ public sealed class ItemEditorForm : Form
             AracGirisActiveEnavle(false, true, true);
             // Clearing the key means edit and delete report that nothing is selected until the
             // user picks a row again.
-            SecilenRowsIndex = string.Empty;
+            SecilenAracId = string.Empty;
             btnYeniKayit.Text = "Yeni Kayıt";
             btnKayitDuzenle.Text = "Kaydet";
             btnYeniKayit.Enabled = true;
@@ -666,7 +666,7 @@ public sealed class ItemEditorForm : Form
         this.chbCHeader = new System.Windows.Forms.CheckBox();
         this.txtAlisFiyati = new System.Windows.Forms.TextBox();
         this.lblAlisFiyati = new System.Windows.Forms.Label();
-        this.dateTimePicker2 = new System.Windows.Forms.DateTimePicker();
+        this.dtpAlisTarihi = new System.Windows.Forms.DateTimePicker();
         this.lblAlisTarihi = new System.Windows.Forms.Label();
         this.txtMotorNo = new System.Windows.Forms.TextBox();
         this.lblMotorNo = new System.Windows.Forms.Label();
@@ -680,7 +680,7 @@ public sealed class ItemEditorForm : Form
         this.lblAracDurumu = new System.Windows.Forms.Label();
         this.comboBxMarka = new System.Windows.Forms.ComboBox();
         this.lblMarka = new System.Windows.Forms.Label();
-        this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+        this.dtpGirisTarihi = new System.Windows.Forms.DateTimePicker();
         this.lblGirisTarihi = new System.Windows.Forms.Label();
         this.txtModelAdi = new System.Windows.Forms.TextBox();
         this.lblModelAdi = new System.Windows.Forms.Label();
@@ -708,7 +708,7 @@ public sealed class ItemEditorForm : Form
         this.grpAracBilgileri.Controls.Add(this.chbCHeader);
         this.grpAracBilgileri.Controls.Add(this.txtAlisFiyati);
         this.grpAracBilgileri.Controls.Add(this.lblAlisFiyati);
-        this.grpAracBilgileri.Controls.Add(this.dateTimePicker2);
+        this.grpAracBilgileri.Controls.Add(this.dtpAlisTarihi);
         this.grpAracBilgileri.Controls.Add(this.lblAlisTarihi);
         this.grpAracBilgileri.Controls.Add(this.txtMotorNo);
         this.grpAracBilgileri.Controls.Add(this.lblMotorNo);
@@ -722,7 +722,7 @@ public sealed class ItemEditorForm : Form
         this.grpAracBilgileri.Controls.Add(this.lblAracDurumu);
         this.grpAracBilgileri.Controls.Add(this.comboBxMarka);
         this.grpAracBilgileri.Controls.Add(this.lblMarka);
-        this.grpAracBilgileri.Controls.Add(this.dateTimePicker1);
+        this.grpAracBilgileri.Controls.Add(this.dtpGirisTarihi);
         this.grpAracBilgileri.Controls.Add(this.lblGirisTarihi);
         this.grpAracBilgileri.Controls.Add(this.txtModelAdi);
         this.grpAracBilgileri.Controls.Add(this.lblModelAdi);
@@ -779,10 +779,10 @@ public sealed class ItemEditorForm : Form
         // 
         // dateTimePicker2
         // 
-        this.dateTimePicker2.Location = new System.Drawing.Point(442, 213);
-        this.dateTimePicker2.Name = "dateTimePicker2";
-        this.dateTimePicker2.Size = new System.Drawing.Size(200, 20);
-        this.dateTimePicker2.TabIndex = 88;
+        this.dtpAlisTarihi.Location = new System.Drawing.Point(442, 213);
+        this.dtpAlisTarihi.Name = "dateTimePicker2";
+        this.dtpAlisTarihi.Size = new System.Drawing.Size(200, 20);
+        this.dtpAlisTarihi.TabIndex = 88;
         // 
         // lblAlisTarihi
         // 
@@ -910,10 +910,10 @@ public sealed class ItemEditorForm : Form
         // 
         // dateTimePicker1
         // 
-        this.dateTimePicker1.Location = new System.Drawing.Point(102, 147);
-        this.dateTimePicker1.Name = "dateTimePicker1";
-        this.dateTimePicker1.Size = new System.Drawing.Size(200, 20);
-        this.dateTimePicker1.TabIndex = 73;
+        this.dtpGirisTarihi.Location = new System.Drawing.Point(102, 147);
+        this.dtpGirisTarihi.Name = "dateTimePicker1";
+        this.dtpGirisTarihi.Size = new System.Drawing.Size(200, 20);
+        this.dtpGirisTarihi.TabIndex = 73;
         // 
         // lblGirisTarihi
         // 

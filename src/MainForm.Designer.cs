@@ -319,7 +319,7 @@ partial class MainForm
         this.SelectedValueLabel.TabIndex = 12;
         this.SelectedValueLabel.Text = "DriverName";
         this.SelectedValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-        this.SelectedValueLabel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.CMB_Soforler_MouseClick);
+        this.SelectedValueLabel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.SelectedValueLabel_MouseClick);
         this.SelectedValueLabel.MouseHover += new System.EventHandler(this.SelectedValueLabel_MouseHover);
         // 
         // CMB_Soforler

@@ -319,7 +319,7 @@ public sealed partial class MainForm : Form
     }
 
     //Baslik etiketine tiklaninca etiketi gizleyen fonksiyon
-    private void CMB_Soforler_MouseClick(object sender, MouseEventArgs e)
+    private void SelectedValueLabel_MouseClick(object sender, MouseEventArgs e)
     {
         try
         {

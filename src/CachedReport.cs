@@ -64,7 +64,6 @@ public sealed class CachedReport : System.ComponentModel.Component, ICachedRepor
     public string GetCustomizedCacheKey(RequestContext request)
     {
         // Null key means no custom key, so the cache keys on its own defaults.
-        string key = null;
-        return key;
+        return null;
     }
 }

@@ -39,8 +39,7 @@ public sealed class EditForm : Form
         {
             Connection.Open();
             OleDbCommand command = new OleDbCommand("Select [DatabaseHost],[AppServerType],[IsActivation],[DemoAccess],[Option_0],[Option_01],[Option_02],[Option_03] From ConfigurationSetting", Connection);
-            OleDbDataReader myReader;
-            using (myReader = command.ExecuteReader())
+            using (OleDbDataReader myReader = command.ExecuteReader())
             {
                 // Reads every row of the table; if there are several, the boxes end up with the last row's
                 // values, and with none they keep whatever they held.

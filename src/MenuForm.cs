@@ -217,7 +217,7 @@ public sealed class MenuForm : Form
         {
             // Opening the link is best effort; any failure to start the process is silently
             // ignored.
-            Process vv = Process.Start(ResourceStrings.Get(1316311979));
+            Process.Start(ResourceStrings.Get(1316311979));
         }
         catch (Exception)
         {

@@ -84,8 +84,7 @@ public sealed class RecordEditorForm2 : Form
             using (OleDbConnection connection = new OleDbConnection(ConnectionFactory.GetConnectionString()))
             {
                 connection.Open();
-                string query = AppConfig.AssistantListQuery;
-                OleDbDataAdapter adapter = new OleDbDataAdapter(query, connection);
+                OleDbDataAdapter adapter = new OleDbDataAdapter(AppConfig.AssistantListQuery, connection);
                 DataTable table = new DataTable();
                 adapter.Fill(table);
                 assistantComboBox.ValueMember = ResourceStrings.Get(1316297526);

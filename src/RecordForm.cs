@@ -363,7 +363,7 @@ public sealed class RecordForm : Form
     try {
     if (incrementTextBox.Text != string.Empty && previousCounterTextBox.Text != string.Empty) {
     int increment = Convert.ToInt32(incrementTextBox.Text);
-        currentCounterTextBox.Text = Convert.ToString(Convert.ToInt32(previousCounterTextBox.Text) + Convert.ToInt32(incrementTextBox.Text));
+        currentCounterTextBox.Text = Convert.ToString(Convert.ToInt32(previousCounterTextBox.Text) + increment);
     }
     } catch (Exception) {
     MessageBox.Show(ResourceStrings.Get(1316295454), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -515,7 +515,7 @@ public sealed class RecordForm : Form
     private void AmountTextBox_TextChanged(object sender, EventArgs e) {
     try {
     if (amountTextBox.Text != string.Empty && amountTextBox.Text != ResourceStrings.Get(1316298089) && amountTextBox.Text.IndexOf(ResourceStrings.Get(1316295446)) == -1) {
-    int value = Convert.ToInt32(amountTextBox.Text);
+    Convert.ToInt32(amountTextBox.Text);
     }
     } catch (Exception) {
     MessageBox.Show(ResourceStrings.Get(1316295454), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -525,7 +525,7 @@ public sealed class RecordForm : Form
     private void PriceTextBox_TextChanged(object sender, EventArgs e) {
     try {
     if (priceTextBox.Text != string.Empty && priceTextBox.Text != ResourceStrings.Get(1316298089) && priceTextBox.Text.IndexOf(ResourceStrings.Get(1316295446)) == -1) {
-    int value = Convert.ToInt32(priceTextBox.Text);
+    Convert.ToInt32(priceTextBox.Text);
     }
     } catch (Exception) {
     MessageBox.Show(ResourceStrings.Get(1316295454), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -535,7 +535,7 @@ public sealed class RecordForm : Form
     private void ReferenceTextBox_TextChanged(object sender, EventArgs e) {
     try {
     if (referenceTextBox.Text != string.Empty && referenceTextBox.Text != ResourceStrings.Get(1316319973)) {
-    int value = Convert.ToInt32(referenceTextBox.Text);
+    Convert.ToInt32(referenceTextBox.Text);
     }
     } catch (Exception) {
     MessageBox.Show(ResourceStrings.Get(1316295454), ResourceStrings.Get(1316298376), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

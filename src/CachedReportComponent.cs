@@ -64,7 +64,7 @@ public sealed class CachedReportComponent : Component, ICachedReport
     {
         // Each call builds a new report, so callers never share one document instance.
         FiveSectionReport aracTakip = new FiveSectionReport();
-        ((Component)aracTakip).Site = this.Site;
+        aracTakip.Site = this.Site;
         return aracTakip;
     }
 

@@ -44,7 +44,7 @@ public sealed class MainForm3 : Form
         {
             // Failures are logged with the form title as context; the form still opens, with
             // whatever labels were already set.
-            ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace, Text, DateTime.Now.ToString());
         }
     }
 
@@ -76,7 +76,7 @@ public sealed class MainForm3 : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace, Text, DateTime.Now.ToString());
         }
     }
 
@@ -89,7 +89,7 @@ public sealed class MainForm3 : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace, Text, DateTime.Now.ToString());
         }
     }
 
@@ -112,7 +112,7 @@ public sealed class MainForm3 : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.Log(ex.Message + Environment.NewLine + ex.StackTrace, Text, DateTime.Now.ToString());
         }
     }
 

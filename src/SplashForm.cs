@@ -11,7 +11,7 @@ public sealed class SplashForm : Form
 {
     private const int SplashScreenInterval = 6;
 
-    private int SplashScreenTimer;
+    private int SplashScreenTicks;
 
     private IContainer components;
 
@@ -41,10 +41,10 @@ public sealed class SplashForm : Form
     {
         try
         {
-            SplashScreenTimer++;
+            SplashScreenTicks++;
             // With six ticks of 800 ms each the main window appears about 4.8 seconds after the
             // timer starts; the Stop comes first so no later tick opens a second main window.
-            if (SplashScreenTimer >= SplashScreenInterval)
+            if (SplashScreenTicks >= SplashScreenInterval)
             {
                 TimerSplashScreen.Stop();
                 MainForm mainForm = new MainForm();
